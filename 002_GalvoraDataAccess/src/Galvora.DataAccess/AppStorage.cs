@@ -1,0 +1,81 @@
+using System;
+using System.Threading.Tasks;
+using AutoMapper;
+using AutoMapper.Internal;
+using Galvora.DataAccess.Contexts;
+using Galvora.DataAccess.Entities;
+using Galvora.DataAccess.Repositories;
+using Galvora.Interfaces.DataAccess;
+using Galvora.Interfaces.DataAccess.Repositories;
+
+namespace Galvora.DataAccess
+{
+    public class AppStorage : IAppStorage, IDisposable
+    {
+        #region Properties
+
+        private readonly AppDbContext _appDbContext;
+
+        private readonly IMapper _mapper;
+
+        private readonly Lazy<IMeasurementRepository> _lazyMeasurementRepository;
+        public IMeasurementRepository Measurements => _lazyMeasurementRepository.Value;
+        #endregion
+
+        #region Constructor
+
+        public AppStorage(AppDbContext appDbContext, IMapper mapper)
+        {
+            _appDbContext = appDbContext;
+
+            _mapper = mapper;
+
+            _lazyMeasurementRepository = new Lazy<IMeasurementRepository>(() => new MeasurementRepository(_appDbContext, _mapper));
+
+        }
+        #endregion
+
+        #region Methods
+
+        public async Task SaveAsync()
+        {
+            try
+            {
+
+                await _appDbContext.SaveChangesAsync();
+            }
+            catch (Exception _)
+            {
+                System.Diagnostics.Debugger.Break();
+            }
+        }
+
+        public async Task DeleteAsync()
+        {
+            try
+            {
+                await _appDbContext.Database.EnsureDeletedAsync();
+            }
+            catch (Exception _)
+            {
+                System.Diagnostics.Debugger.Break();
+            }
+        }
+
+        #region ChangeTracking
+
+        private bool HasTypeMapFor<TModel>(Microsoft.EntityFrameworkCore.ChangeTracking.EntityEntry x) => _mapper.ConfigurationProvider.Internal().FindTypeMapFor(x.Entity.GetType(), typeof(TModel)) != null;
+
+        #endregion
+
+        #region IDisposable
+        public void Dispose()
+        {
+            _appDbContext?.Dispose();
+            GC.SuppressFinalize(this);
+        }
+        #endregion
+
+        #endregion
+    }
+}

@@ -1,0 +1,8 @@
+namespace Galvora.Models
+{
+    public class ContactSearchModel
+    {
+        public string EmailAttachment { get; set; }
+        public string EmailBody { get; set; }
+    }
+}

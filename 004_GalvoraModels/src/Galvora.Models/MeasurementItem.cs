@@ -1,0 +1,49 @@
+using Galvora.Models.Resources;
+using System;
+using System.Globalization;
+
+namespace Galvora.Models
+{
+    public class MeasurementItem : BasePropertyModel
+    {
+        public Measurement Measurement { get; set; }
+        public DateTime Timestamp { get; set; }
+        public int Week { get; set; }
+        public int Month { get; set; }
+        public string Time{ get; set; }
+        public string Name { get; set; }
+        public int Day { get; set; }
+
+        public MeasurementItem()
+        {
+        }
+
+        public MeasurementItem(Measurement measurement)
+        {
+            Measurement = measurement;
+            Name = measurement.IsUploaded ? measurement.DisplayName : AppResources.Measurement_Pending + ": " + measurement.DisplayName;
+			try
+			{
+                Time = measurement.CreatedAt.ToString(CultureInfo.CurrentUICulture.DateTimeFormat.ShortTimePattern);
+			}catch(Exception ex)
+			{
+                Time = measurement.CreatedAt.ToString(CultureInfo.InvariantCulture.DateTimeFormat.ShortTimePattern);
+			}
+            Day = (int)DateTime.Now.Subtract(measurement.CreatedAt).TotalDays;
+            Month = measurement.CreatedAt.Month;
+            Timestamp = measurement.CreatedAt;
+            DateTimeFormatInfo info = DateTimeFormatInfo.CurrentInfo;
+            if (info != null)
+			{
+                try
+                {
+                    Week = CultureInfo.CurrentUICulture.Calendar.GetWeekOfYear(DateTime.Now, info.CalendarWeekRule, info.FirstDayOfWeek);
+                }
+                catch (Exception ex)
+                {
+                    Week = CultureInfo.InvariantCulture.Calendar.GetWeekOfYear(DateTime.Now, info.CalendarWeekRule, info.FirstDayOfWeek);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Galvora.Models
+{
+    public class PumpSerialNumber
+    {
+        public string SerialNumber { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System;
+
+namespace Galvora.Models
+{
+    public class ScannerResult : EventArgs
+    {
+        public string ScanValue { get; set; }
+    }
+}

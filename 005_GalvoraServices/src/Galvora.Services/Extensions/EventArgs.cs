@@ -1,0 +1,13 @@
+using System;
+
+namespace Galvora.Services.Extensions
+{
+    public class EventArgs<T> : EventArgs
+    {
+        public EventArgs(T value)
+        {
+            Value = value;
+        }
+        public T Value { get; }
+    }
+}
