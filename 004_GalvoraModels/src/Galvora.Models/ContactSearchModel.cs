@@ -4,5 +4,6 @@ namespace Galvora.Models
     {
         public string EmailAttachment { get; set; }
         public string EmailBody { get; set; }
+        public Contact Contact { get; set; }
     }
 }

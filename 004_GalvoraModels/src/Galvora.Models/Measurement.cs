@@ -87,8 +87,10 @@ namespace Galvora.Models
             }
 		}
 
-		public int Id { get; set; }
+		public string Id { get; set; }
 		public DateTime CreatedAt { get; set; }
+        public DateTime Timestamp { get; set; }
+        public bool ImageUploaded { get; set; }
         public DateTime? UpdatedAt { get; set; }
         public string ProductionSeries { get; set; }
         public double Frequency { get; set; }
@@ -99,7 +101,16 @@ namespace Galvora.Models
         public string PumpPlateFlowRateUnit { get; set; }
         public double PumpPlateHeadValue { get; set; }
         public string PumpPlateHeadUnit { get; set; }
-        public double MotorPlatePowerValue { get; set; }
+        private double _motorPlatePowerValue;
+        public double MotorPlatePowerValue
+        {
+            get { return _motorPlatePowerValue; }
+            set
+            {
+                _motorPlatePowerValue = value;
+                OnPropertyChanged(nameof(MotorPlatePowerValue));
+            }
+        }
         public string MotorPlatePowerUnit { get; set; }
         public int MotorPlateSpeedValue { get; set; }
         public string MotorPlateSpeedUnit { get; set; }

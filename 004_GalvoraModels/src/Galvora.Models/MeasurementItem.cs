@@ -1,3 +1,4 @@
+using Galvora.Models.Enums;
 using Galvora.Models.Resources;
 using System;
 using System.Globalization;
@@ -14,8 +15,35 @@ namespace Galvora.Models
         public string Name { get; set; }
         public int Day { get; set; }
 
+        private bool _isEnabled = true;
+        public bool IsEnabled
+        {
+            get => _isEnabled;
+            set => Set(ref _isEnabled, value);
+        }
+
+        private bool _isRead;
+        public bool IsRead
+        {
+            get => _isRead;
+            set => Set(ref _isRead, value);
+        }
+
+        private SyncState _state;
+        public SyncState State
+        {
+            get => _state;
+            set => Set(ref _state, value);
+        }
+
         public MeasurementItem()
         {
+        }
+
+        public MeasurementItem(EntitySyncState syncState, Measurement measurement) : this(measurement)
+        {
+            State = syncState.SyncState;
+            IsRead = syncState.IsRead;
         }
 
         public MeasurementItem(Measurement measurement)

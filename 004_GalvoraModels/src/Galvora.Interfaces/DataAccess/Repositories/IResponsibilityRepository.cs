@@ -1,0 +1,11 @@
+using System.Threading.Tasks;
+using Galvora.Models;
+
+namespace Galvora.Interfaces.DataAccess.Repositories
+{
+    public interface IResponsibilityRepository : IRepository<Responsibility>
+    {
+        Task DeleteByIdAsync(string id);
+        Task InsertOrUpdateAsync(Responsibility model);
+    }
+}

@@ -1,0 +1,11 @@
+using System.Threading.Tasks;
+using Galvora.Models;
+
+namespace Galvora.Interfaces
+{
+    public interface IUtilityService
+    {
+        Task ReportBugAsync();
+        Task SendMailToContact(ContactSearchModel contactSearchModel);
+    }
+}

@@ -1,0 +1,6 @@
+namespace Galvora.Interfaces.ViewModels
+{
+    public interface IInfoPumpDetailsPageViewModel : IBasePageViewModel
+    {
+    }
+}

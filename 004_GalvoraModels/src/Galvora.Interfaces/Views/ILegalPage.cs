@@ -1,0 +1,6 @@
+namespace Galvora.Interfaces.Views
+{
+    public interface ILegalPage : INavigationPage
+    {
+    }
+}

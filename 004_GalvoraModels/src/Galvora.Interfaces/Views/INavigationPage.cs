@@ -1,0 +1,7 @@
+namespace Galvora.Interfaces.Views
+{
+    public interface INavigationPage
+    {
+        object DataContext { get; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Galvora.Interfaces.Views.Popups
+{
+    public interface IHandledFluidPage : INavigationPage
+    {
+    }
+}

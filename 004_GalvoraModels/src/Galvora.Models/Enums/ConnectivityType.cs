@@ -1,0 +1,10 @@
+namespace Galvora.Models.Enums
+{
+    public enum ConnectivityType
+    {
+        None,
+        WiFi,
+        Cellular,
+        Other
+    }
+}

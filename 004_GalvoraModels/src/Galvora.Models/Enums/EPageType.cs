@@ -1,0 +1,9 @@
+namespace Galvora.Models.Enums
+{
+    public enum EPageType
+    {
+        Pump,
+        Motor,
+        Information
+    }
+}

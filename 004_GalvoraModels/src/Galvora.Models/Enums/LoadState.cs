@@ -1,0 +1,11 @@
+namespace Galvora.Models.Enums
+{
+    public enum LoadState
+    {
+        Unknown,
+        PartialLoad,
+        OptimalLoad,
+        Overload,
+        NonPartialLoad
+    }
+}

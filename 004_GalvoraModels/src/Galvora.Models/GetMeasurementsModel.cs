@@ -1,0 +1,7 @@
+namespace Galvora.Models
+{
+    public class GetMeasurementsModel
+    {
+        public string DeviceId { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Galvora.Models
+{
+    public interface IBaseModel
+    {
+        string RemoteId { get; set; }
+    }
+}

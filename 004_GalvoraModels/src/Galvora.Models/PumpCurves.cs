@@ -1,0 +1,6 @@
+namespace Galvora.Models
+{
+    public class PumpCurves
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Galvora.Api.Interfaces
+{
+    public interface IApiClientFactory
+    {
+        IApiClient Create();
+    }
+}

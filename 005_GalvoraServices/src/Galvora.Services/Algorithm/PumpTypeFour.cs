@@ -1,0 +1,15 @@
+namespace Galvora.Services.Algorithm
+{
+    public class PumpTypeFour : IPumpType
+    {
+        public int[] BladeCounts { get; } = { 5, 6, 7 };
+
+        public bool HasPlateData => true;
+
+        public double Efficiency => 0.80;
+
+        public double PartialLoadRatio => 0.85;
+
+        public double OverloadRatio => 1.10;
+    }
+}

@@ -1,0 +1,10 @@
+using System;
+using System.Threading.Tasks;
+
+namespace Galvora.Services.Interfaces.Dialogs
+{
+    public interface ILoadingDialogService
+    {
+        Task<IDisposable> ShowAsync();
+    }
+}

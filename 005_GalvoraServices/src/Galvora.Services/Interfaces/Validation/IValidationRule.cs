@@ -1,0 +1,8 @@
+namespace Galvora.Services.Interfaces.Validation
+{
+    public interface IValidationRule<T>
+    {
+        string ValidationMessage { get; set; }
+        bool Check(T value);
+    }
+}

@@ -1,0 +1,92 @@
+// Stand-in for Xamarin.Essentials, which is not served here: only the members this project calls.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Threading.Tasks;
+
+namespace Xamarin.Essentials
+{
+    public enum EmailBodyFormat
+    {
+        PlainText,
+        Html
+    }
+
+    public class EmailAttachment : FileBase
+    {
+        public EmailAttachment(string fullPath) : base(fullPath)
+        {
+        }
+    }
+
+    public class EmailMessage
+    {
+        public string Subject { get; set; }
+
+        public string Body { get; set; }
+
+        public EmailBodyFormat BodyFormat { get; set; }
+
+        public List<string> To { get; set; } = new List<string>();
+
+        public List<string> Cc { get; set; } = new List<string>();
+
+        public List<string> Bcc { get; set; } = new List<string>();
+
+        public List<EmailAttachment> Attachments { get; set; } = new List<EmailAttachment>();
+    }
+
+    public static class Email
+    {
+        public static Task ComposeAsync(EmailMessage message)
+        {
+            if (DeviceOutput.IsSet("SONOLYZER_MAIL", "off"))
+            {
+                throw new FeatureNotSupportedException("No mail app is installed on this device.");
+            }
+
+            string to = string.Join(", ", message.To ?? new List<string>());
+            string cc = string.Join(", ", message.Cc ?? new List<string>());
+            string bcc = string.Join(", ", message.Bcc ?? new List<string>());
+            List<string> attachments = (message.Attachments ?? new List<EmailAttachment>()).Select(a => a.FullPath).ToList();
+            string body = message.Body ?? string.Empty;
+
+            var text = new StringBuilder();
+            text.AppendLine("To: " + to);
+            text.AppendLine("Cc: " + cc);
+            text.AppendLine("Bcc: " + bcc);
+            text.AppendLine("Subject: " + message.Subject);
+            text.AppendLine("Format: " + message.BodyFormat);
+            attachments.ForEach(a => text.AppendLine("Attachment: " + a));
+            text.AppendLine();
+            text.AppendLine(body);
+
+            string path = Path.Combine(FileSystem.AppDataDirectory, "mail-" + DateTime.Now.ToString("yyyyMMdd-HHmmss-fff") + ".txt");
+            File.WriteAllText(path, text.ToString());
+
+            DeviceOutput.Print("mail composer opens: " + message.Subject);
+            DeviceOutput.Print("  to: " + to);
+
+            if (cc.Length > 0)
+            {
+                DeviceOutput.Print("  cc: " + cc);
+            }
+
+            if (bcc.Length > 0)
+            {
+                DeviceOutput.Print("  bcc: " + bcc);
+            }
+
+            foreach (string line in body.Replace("\r\n", "\n").Split('\n'))
+            {
+                DeviceOutput.Print("  | " + line);
+            }
+
+            attachments.ForEach(a => DeviceOutput.Print("  attachment: " + a));
+            DeviceOutput.Print("  saved as " + path);
+            return Task.CompletedTask;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+// Stand-in for Xamarin.Essentials, which is not served here: only the members this project calls.
+using System;
+
+namespace Xamarin.Essentials
+{
+    public class FeatureNotSupportedException : NotSupportedException
+    {
+        public FeatureNotSupportedException()
+        {
+        }
+
+        public FeatureNotSupportedException(string message) : base(message)
+        {
+        }
+    }
+
+    public class PermissionException : UnauthorizedAccessException
+    {
+        public PermissionException(string message) : base(message)
+        {
+        }
+    }
+}

@@ -1,0 +1,62 @@
+// Stand-in for Xamarin.Essentials, which is not served here: only the members this project calls.
+using System;
+using System.Threading.Tasks;
+
+namespace Xamarin.Essentials
+{
+    public enum BrowserLaunchMode
+    {
+        SystemPreferred,
+        External
+    }
+
+    public static class Browser
+    {
+        public static Task OpenAsync(string uri, BrowserLaunchMode launchMode = BrowserLaunchMode.SystemPreferred)
+        {
+            DeviceOutput.Print("browser opens " + uri);
+            return Task.CompletedTask;
+        }
+    }
+
+    public static class PhoneDialer
+    {
+        public static void Open(string number)
+        {
+            DeviceOutput.Print("dialer calls " + number);
+        }
+    }
+
+    public static class Vibration
+    {
+        public static void Vibrate()
+        {
+            Vibrate(TimeSpan.FromMilliseconds(500));
+        }
+
+        public static void Vibrate(TimeSpan duration)
+        {
+            DeviceOutput.Print("vibrates for " + duration.TotalMilliseconds + " ms");
+        }
+    }
+
+    public static class DeviceDisplay
+    {
+        private static bool _keepScreenOn;
+
+        public static bool KeepScreenOn
+        {
+            get => _keepScreenOn;
+            set
+            {
+                if (_keepScreenOn == value)
+                {
+                    return;
+                }
+
+                _keepScreenOn = value;
+                DeviceOutput.Print("keep screen on: " + (value ? "on" : "off"));
+            }
+        }
+    }
+}

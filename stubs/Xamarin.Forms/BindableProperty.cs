@@ -1,0 +1,48 @@
+// Stand-in for Xamarin.Forms, which is not served here: only the members this project calls.
+using System;
+
+namespace Xamarin.Forms
+{
+    public enum BindingMode
+    {
+        Default,
+        TwoWay,
+        OneWay,
+        OneWayToSource,
+        OneTime
+    }
+
+    public sealed class BindableProperty
+    {
+        public delegate void BindingPropertyChangedDelegate(BindableObject bindable, object oldValue, object newValue);
+
+        private BindableProperty(string propertyName, Type returnType, Type declaringType, object defaultValue, BindingMode defaultBindingMode, BindingPropertyChangedDelegate propertyChanged)
+        {
+            PropertyName = propertyName;
+            ReturnType = returnType;
+            DeclaringType = declaringType;
+            DefaultValue = defaultValue == null && returnType.IsValueType && Nullable.GetUnderlyingType(returnType) == null
+                ? Activator.CreateInstance(returnType)
+                : defaultValue;
+            DefaultBindingMode = defaultBindingMode;
+            PropertyChanged = propertyChanged;
+        }
+
+        public string PropertyName { get; }
+
+        public Type ReturnType { get; }
+
+        public Type DeclaringType { get; }
+
+        public object DefaultValue { get; }
+
+        public BindingMode DefaultBindingMode { get; }
+
+        internal BindingPropertyChangedDelegate PropertyChanged { get; }
+
+        public static BindableProperty Create(string propertyName, Type returnType, Type declaringType, object defaultValue = null, BindingMode defaultBindingMode = BindingMode.OneWay, BindingPropertyChangedDelegate propertyChanged = null)
+        {
+            return new BindableProperty(propertyName, returnType, declaringType, defaultValue, defaultBindingMode, propertyChanged);
+        }
+    }
+}
