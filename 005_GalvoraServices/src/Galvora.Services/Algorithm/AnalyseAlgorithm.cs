@@ -90,12 +90,12 @@ namespace Galvora.Services.Algorithm
                 return centre + 0.5 * d * (right - left) + 0.5 * d * d * (right - 2 * centre + left);
             }
 
-            int[] BladePassHarmonics(int bladeCount)
+            int[] BladePass(int bladeCount)
             {
                 return Enumerable.Range(1, _config.BladePassHarmonics).Select(k => k * bladeCount).ToArray();
             }
 
-            var harmonics = new[] { 1 }.Concat(_pumpType.BladeCounts.SelectMany(BladePassHarmonics)).Distinct().ToArray();
+            var harmonics = new[] { 1 }.Concat(_pumpType.BladeCounts.SelectMany(BladePass)).Distinct().ToArray();
             var lowest = _config.MinSpeed / 60.0;
             var highest = _config.MaxSpeed / 60.0;
             var step = binWidth / harmonics.Max();
@@ -112,8 +112,8 @@ namespace Galvora.Services.Algorithm
                 }
             }
 
-            var bladeCount = _pumpType.BladeCounts.OrderByDescending(z => BladePassHarmonics(z).Sum(h => Magnitude(h * rotation))).First();
-            var peak = new[] { 1 }.Concat(BladePassHarmonics(bladeCount)).Average(h => Magnitude(h * rotation));
+            var bladeCount = _pumpType.BladeCounts.OrderByDescending(z => BladePass(z).Sum(h => Magnitude(h * rotation))).First();
+            var peak = new[] { 1 }.Concat(BladePass(bladeCount)).Average(h => Magnitude(h * rotation));
             var noiseFloor = spectrum
                 .Skip((int)(lowest / binWidth))
                 .Take((int)((harmonics.Max() * highest - lowest) / binWidth))
