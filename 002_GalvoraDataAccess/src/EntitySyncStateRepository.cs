@@ -13,7 +13,7 @@ using Contexts;
 
 using Entities;
 
-using Interfaces.DataAccess.Repositories;
+using Galvora.Interfaces.DataAccess.Repositories;
 
 using Microsoft.EntityFrameworkCore;
 

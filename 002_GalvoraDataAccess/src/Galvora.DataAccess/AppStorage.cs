@@ -20,6 +20,16 @@ namespace Galvora.DataAccess
 
         private readonly Lazy<IMeasurementRepository> _lazyMeasurementRepository;
         public IMeasurementRepository Measurements => _lazyMeasurementRepository.Value;
+        private readonly Lazy<IContactRepository> _lazyContactRepository;
+        public IContactRepository Contacts => _lazyContactRepository.Value;
+        private readonly Lazy<ILocationRepository> _lazyLocationRepository;
+        public ILocationRepository Locations => _lazyLocationRepository.Value;
+        private readonly Lazy<IResponsibilityRepository> _lazyResponsibilityRepository;
+        public IResponsibilityRepository Responsibilities => _lazyResponsibilityRepository.Value;
+        private readonly Lazy<ISyncHistoryRepository> _lazySyncHistoryRepository;
+        public ISyncHistoryRepository SyncHistories => _lazySyncHistoryRepository.Value;
+        private readonly Lazy<IEntitySyncStateRepository> _lazyEntitySyncStateRepository;
+        public IEntitySyncStateRepository EntitySyncStates => _lazyEntitySyncStateRepository.Value;
         #endregion
 
         #region Constructor
@@ -31,6 +41,11 @@ namespace Galvora.DataAccess
             _mapper = mapper;
 
             _lazyMeasurementRepository = new Lazy<IMeasurementRepository>(() => new MeasurementRepository(_appDbContext, _mapper));
+            _lazyContactRepository = new Lazy<IContactRepository>(() => new ContactRepository(_appDbContext, _mapper));
+            _lazyLocationRepository = new Lazy<ILocationRepository>(() => new LocationRepository(_appDbContext, _mapper));
+            _lazyResponsibilityRepository = new Lazy<IResponsibilityRepository>(() => new ResponsibilityRepository(_appDbContext, _mapper));
+            _lazySyncHistoryRepository = new Lazy<ISyncHistoryRepository>(() => new SyncHistoryRepository(_appDbContext, _mapper));
+            _lazyEntitySyncStateRepository = new Lazy<IEntitySyncStateRepository>(() => new EntitySyncStateRepository(_appDbContext, _mapper));
 
         }
         #endregion

@@ -108,7 +108,7 @@ namespace Galvora.DataAccess
                 Mode = SqliteOpenMode.ReadWriteCreate // Create if not exists.
             }.ConnectionString;
 
-            var sqlConnection = new SqliteConnection(connectionString);
+            var sqlConnection = new SqlEncryptedConnection(connectionString, _dbKey);
 
             sqlConnection.Open();
 

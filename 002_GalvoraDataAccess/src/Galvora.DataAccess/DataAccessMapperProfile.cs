@@ -13,6 +13,11 @@ namespace Galvora.DataAccess
                 .ForMember(d => d.CreatedAt, m => m.MapFrom(x => x.CreatedAt.DateTime))
                 .ForMember(d => d.UpdatedAt, m => m.MapFrom(x => x.UpdatedAt.HasValue ? x.UpdatedAt.Value.DateTime : (DateTime?)null))
                 .ReverseMap();
+            CreateMap<ContactEntity, Models.Contact>().ReverseMap();
+            CreateMap<LocationEntity, Models.Location>().ReverseMap();
+            CreateMap<ResponsibilityEntity, Models.Responsibility>().ReverseMap();
+            CreateMap<SyncHistoryEntity, Models.SyncHistory>().ReverseMap();
+            CreateMap<EntitySyncStateEntity, Models.EntitySyncState>().ReverseMap();
 
         }
     }

@@ -86,7 +86,7 @@ namespace Galvora.DataAccess.Repositories
         }
 
 
-        public async Task DeleteByIdAsync(int id)
+        public async Task DeleteByIdAsync(string id)
         {
             await _locker.WaitAsync();
             var entity = await _dbSet.SingleOrDefaultAsync(x => x.Id == id);
@@ -121,7 +121,7 @@ namespace Galvora.DataAccess.Repositories
             _locker.Release();
         }
 
-        public async Task<Measurement> FindByIdAsync(int id)
+        public async Task<Measurement> FindByIdAsync(string id)
         {
             await _locker.WaitAsync();
             var entity = await _dbSet.AsNoTracking().SingleOrDefaultAsync(x => x.Id == id);

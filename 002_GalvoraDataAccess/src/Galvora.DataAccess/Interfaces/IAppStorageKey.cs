@@ -1,0 +1,8 @@
+namespace Galvora.DataAccess.Interfaces
+{
+    public interface IAppStorageKey
+    {
+        byte[] Get();
+        void Reset();
+    }
+}
