@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using Galvora.Api.Models;
 using Galvora.Models;
 
 namespace Galvora.Api.Interfaces
@@ -7,5 +8,6 @@ namespace Galvora.Api.Interfaces
     public interface IGenericClient
     {
         Task<bool> PostContactFormAsync(ContactFormModel contactForm);
+        Task<ContactFinderData> GetContactFinderDataAsync();
     }
 }
