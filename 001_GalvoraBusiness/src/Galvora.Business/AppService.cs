@@ -15,7 +15,6 @@ using Galvora.Interfaces.DataAccess;
 using Galvora.Interfaces.DataAccess.Repositories;
 using Galvora.DataAccess.Interfaces;
 using Galvora.DataAccess.Repositories;
-using Galvora.Business.ViewModels.MenuItems;
 using Galvora.Business.Utils;
 
 namespace Galvora.Business

@@ -17,6 +17,7 @@ namespace Galvora.Interfaces
         Task<string> TakePhotoAsync(string name);
         Task ResolveAndSaveGeoLocation(Measurement measurement);
         Task<bool> CheckLocationPermissionsAsync();
+        Task<bool> CheckMicrophonePermissionsAsync();
         Task CheckRequiredPermissionsAsync();
         string LocalizeOperationPoint(LoadState loadState);
         string FormatDecimalValue(double value);

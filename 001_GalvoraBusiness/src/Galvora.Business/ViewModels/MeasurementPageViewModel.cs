@@ -3,6 +3,7 @@ using Galvora.Business.Extensions;
 using Galvora.Business.Utils;
 using Galvora.Interfaces;
 using Galvora.Interfaces.ViewModels;
+using Galvora.Interfaces.Views;
 using Galvora.Models;
 using Galvora.Models.Enums;
 using Galvora.Services;
@@ -310,11 +311,11 @@ namespace Galvora.Business.ViewModels
 		private void SaveResults(AnalyseResult result)
 		{
 			var powerUnit = _unitConversionService.UnitFromString(Measurement.MotorPlatePowerUnit);
-			var powerResult = _unitConversionService.ConvertValue(result.EstimatedMotorPower / 1000.0, Unit.KiloWatt, powerUnit);
+			var powerResult = _unitConversionService.ConvertValue(result.EstimatedMotorPower / 1000.0, Unit.Kilowatts, powerUnit);
 
 
 			var speedUnit = _unitConversionService.UnitFromString(Measurement.MotorPlateSpeedUnit);
-			var speedResult = _unitConversionService.ConvertValue(result.EstimatedMotorSpeed, Unit.RPM, speedUnit);
+			var speedResult = _unitConversionService.ConvertValue(result.EstimatedMotorSpeed, Unit.RoundsPerMinute, speedUnit);
 
 			Measurement.Frequency = result.Frequency;
 			Measurement.EstimatedBlades = result.EstimatedBladeCount;
@@ -331,13 +332,13 @@ namespace Galvora.Business.ViewModels
 			var converter = new UnitConversionService();
 
 			var powerToConvert = converter.UnitFromString(Measurement.MotorPlatePowerUnit);
-			var powerToMeta = converter.ConvertValue(Measurement.MotorPlatePowerValue, powerToConvert, Unit.KiloWatt);
+			var powerToMeta = converter.ConvertValue(Measurement.MotorPlatePowerValue, powerToConvert, Unit.Kilowatts);
 
 			var speedToConvert = converter.UnitFromString(Measurement.MotorPlateSpeedUnit);
-			var speedToMeta = converter.ConvertValue(Measurement.MotorPlateSpeedValue, speedToConvert, Unit.RPM);
+			var speedToMeta = converter.ConvertValue(Measurement.MotorPlateSpeedValue, speedToConvert, Unit.RoundsPerMinute);
 
 			var flowToConvert = converter.UnitFromString(Measurement.PumpPlateFlowRateUnit);
-			var flowToMeta = converter.ConvertValue(Measurement.PumpPlateFlowRateValue, flowToConvert, Unit.QubikMeterPerHour);
+			var flowToMeta = converter.ConvertValue(Measurement.PumpPlateFlowRateValue, flowToConvert, Unit.CubicMeterPerHour);
 
 			var headToConvert = converter.UnitFromString(Measurement.PumpPlateHeadUnit);
 			var headToMeta = converter.ConvertValue(Measurement.PumpPlateHeadValue, headToConvert, Unit.Meter);

@@ -7,7 +7,6 @@ using System;
 using System.Threading.Tasks;
 using Galvora.Business.Extensions;
 using Galvora.Services.Interfaces.Dialogs;
-using Galvora.Api.Services.Interfaces;
 
 namespace Galvora.Business.ViewModels
 {

@@ -17,7 +17,7 @@ namespace Galvora.Business.ViewModels
 
         #region Properties
 
-        protected override EPageType PageType { get; } = EPageType.Info;
+        protected override EPageType PageType { get; } = EPageType.Information;
 
         #endregion
 

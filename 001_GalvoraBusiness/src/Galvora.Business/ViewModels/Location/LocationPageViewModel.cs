@@ -1,6 +1,5 @@
 using Galvora.Business.Extensions;
 using Galvora.Business.Utils;
-using Galvora.Api.Services.Interfaces;
 using Galvora.Interfaces;
 using Galvora.Interfaces.ViewModels;
 using Galvora.Models;

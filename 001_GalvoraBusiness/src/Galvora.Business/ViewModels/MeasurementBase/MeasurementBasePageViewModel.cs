@@ -1,7 +1,5 @@
 using Galvora.Business.Extensions;
 using Galvora.Business.Utils;
-using Galvora.Business.Validation;
-using Galvora.Api.Services.Interfaces;
 using Galvora.Interfaces;
 using Galvora.Interfaces.ViewModels;
 using Galvora.Models;
@@ -9,7 +7,6 @@ using Galvora.Models.Enums;
 using Galvora.Models.Resources;
 using Galvora.Services.Interfaces;
 using Galvora.Services.Interfaces.Dialogs;
-using Galvora.Services.Interfaces.Export;
 using System;
 using System.Threading.Tasks;
 

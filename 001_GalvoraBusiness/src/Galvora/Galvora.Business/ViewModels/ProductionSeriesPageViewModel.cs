@@ -11,6 +11,7 @@ using Galvora.Services.Interfaces;
 using Galvora.Interfaces.ViewModels;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 
