@@ -153,5 +153,23 @@ namespace Galvora.Tests.Api
             Assert.Equal(measurement.Id, kept.Item2.Id);
             Assert.True(string.IsNullOrEmpty(kept.Item2.RemoteId));
         }
+
+        [Fact]
+        public async Task ReadAndDelete_TouchOnlyTheirOwnMeasurement()
+        {
+            var cloudDataAccess = CloudDataAccess(await StorageAsync("phone"), null);
+            var first = NewMeasurement();
+            var second = NewMeasurement();
+            await cloudDataAccess.AddEntity(first);
+            await cloudDataAccess.AddEntity(second);
+
+            await cloudDataAccess.SetMeasurementRead(second);
+            var states = await cloudDataAccess.AllMeasurementsWithState();
+            Assert.True(states.Single(s => s.Item2.Id == second.Id).Item1.IsRead);
+            Assert.False(states.Single(s => s.Item2.Id == first.Id).Item1.IsRead);
+
+            Assert.True(await cloudDataAccess.DeleteSyncStateEntitiesLocally(states.Where(s => s.Item2.Id == first.Id).ToList()));
+            Assert.Equal(second.Id, (await cloudDataAccess.AllMeasurementsWithState()).Single().Item2.Id);
+        }
     }
 }

@@ -5,8 +5,8 @@ namespace Galvora.DataAccess.Entities
 {
     public class EntitySyncStateEntity
     {
-        [Key]
         public int ObjectId { get; set; }
+        [Key]
         public int Id { get; set; }
         public string EntityId { get; set; }
         public SyncState SyncState { get; set; }

@@ -5,8 +5,8 @@ namespace Galvora.DataAccess.Entities
 {
     public class SyncHistoryEntity
     {
-        [Key]
         public int ObjectId { get; set; }
+        [Key]
         public int Id { get; set; }
         public string EntityName { get; set; }
         public DateTime SyncedAt { get; set; }

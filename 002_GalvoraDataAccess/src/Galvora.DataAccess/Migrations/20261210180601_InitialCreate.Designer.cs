@@ -64,13 +64,13 @@ namespace Galvora.DataAccess.Migrations
             modelBuilder.Entity("Galvora.DataAccess.Entities.EntitySyncStateEntity", b =>
                 {
                     b.Property<int>("ObjectId")
-                        .ValueGeneratedOnAdd()
                         .HasColumnType("INTEGER");
 
                     b.Property<string>("EntityId")
                         .HasColumnType("TEXT");
 
                     b.Property<int>("Id")
+                        .ValueGeneratedOnAdd()
                         .HasColumnType("INTEGER");
 
                     b.Property<bool>("IsRead")
@@ -79,7 +79,7 @@ namespace Galvora.DataAccess.Migrations
                     b.Property<int>("SyncState")
                         .HasColumnType("INTEGER");
 
-                    b.HasKey("ObjectId");
+                    b.HasKey("Id");
 
                     b.ToTable("SyncStates");
                 });
@@ -293,13 +293,13 @@ namespace Galvora.DataAccess.Migrations
             modelBuilder.Entity("Galvora.DataAccess.Entities.SyncHistoryEntity", b =>
                 {
                     b.Property<int>("ObjectId")
-                        .ValueGeneratedOnAdd()
                         .HasColumnType("INTEGER");
 
                     b.Property<string>("EntityName")
                         .HasColumnType("TEXT");
 
                     b.Property<int>("Id")
+                        .ValueGeneratedOnAdd()
                         .HasColumnType("INTEGER");
 
                     b.Property<int>("ItemCount")
@@ -308,7 +308,7 @@ namespace Galvora.DataAccess.Migrations
                     b.Property<DateTime>("SyncedAt")
                         .HasColumnType("TEXT");
 
-                    b.HasKey("ObjectId");
+                    b.HasKey("Id");
 
                     b.ToTable("SyncHistories");
                 });

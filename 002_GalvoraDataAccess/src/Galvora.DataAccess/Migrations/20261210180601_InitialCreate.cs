@@ -127,32 +127,32 @@ namespace Galvora.DataAccess.Migrations
                 name: "SyncHistories",
                 columns: table => new
                 {
-                    ObjectId = table.Column<int>(type: "INTEGER", nullable: false)
+                    ObjectId = table.Column<int>(type: "INTEGER", nullable: false),
+                    Id = table.Column<int>(type: "INTEGER", nullable: false)
                         .Annotation("Sqlite:Autoincrement", true),
-                    Id = table.Column<int>(type: "INTEGER", nullable: false),
                     EntityName = table.Column<string>(type: "TEXT", nullable: true),
                     SyncedAt = table.Column<DateTime>(type: "TEXT", nullable: false),
                     ItemCount = table.Column<int>(type: "INTEGER", nullable: false)
                 },
                 constraints: table =>
                 {
-                    table.PrimaryKey("PK_SyncHistories", x => x.ObjectId);
+                    table.PrimaryKey("PK_SyncHistories", x => x.Id);
                 });
 
             migrationBuilder.CreateTable(
                 name: "SyncStates",
                 columns: table => new
                 {
-                    ObjectId = table.Column<int>(type: "INTEGER", nullable: false)
+                    ObjectId = table.Column<int>(type: "INTEGER", nullable: false),
+                    Id = table.Column<int>(type: "INTEGER", nullable: false)
                         .Annotation("Sqlite:Autoincrement", true),
-                    Id = table.Column<int>(type: "INTEGER", nullable: false),
                     EntityId = table.Column<string>(type: "TEXT", nullable: true),
                     SyncState = table.Column<int>(type: "INTEGER", nullable: false),
                     IsRead = table.Column<bool>(type: "INTEGER", nullable: false)
                 },
                 constraints: table =>
                 {
-                    table.PrimaryKey("PK_SyncStates", x => x.ObjectId);
+                    table.PrimaryKey("PK_SyncStates", x => x.Id);
                 });
 
             migrationBuilder.CreateIndex(

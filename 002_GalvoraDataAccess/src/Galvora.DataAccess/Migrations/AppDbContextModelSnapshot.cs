@@ -61,13 +61,13 @@ namespace Galvora.DataAccess.Migrations
             modelBuilder.Entity("Galvora.DataAccess.Entities.EntitySyncStateEntity", b =>
                 {
                     b.Property<int>("ObjectId")
-                        .ValueGeneratedOnAdd()
                         .HasColumnType("INTEGER");
 
                     b.Property<string>("EntityId")
                         .HasColumnType("TEXT");
 
                     b.Property<int>("Id")
+                        .ValueGeneratedOnAdd()
                         .HasColumnType("INTEGER");
 
                     b.Property<bool>("IsRead")
@@ -76,7 +76,7 @@ namespace Galvora.DataAccess.Migrations
                     b.Property<int>("SyncState")
                         .HasColumnType("INTEGER");
 
-                    b.HasKey("ObjectId");
+                    b.HasKey("Id");
 
                     b.ToTable("SyncStates");
                 });
@@ -290,13 +290,13 @@ namespace Galvora.DataAccess.Migrations
             modelBuilder.Entity("Galvora.DataAccess.Entities.SyncHistoryEntity", b =>
                 {
                     b.Property<int>("ObjectId")
-                        .ValueGeneratedOnAdd()
                         .HasColumnType("INTEGER");
 
                     b.Property<string>("EntityName")
                         .HasColumnType("TEXT");
 
                     b.Property<int>("Id")
+                        .ValueGeneratedOnAdd()
                         .HasColumnType("INTEGER");
 
                     b.Property<int>("ItemCount")
@@ -305,7 +305,7 @@ namespace Galvora.DataAccess.Migrations
                     b.Property<DateTime>("SyncedAt")
                         .HasColumnType("TEXT");
 
-                    b.HasKey("ObjectId");
+                    b.HasKey("Id");
 
                     b.ToTable("SyncHistories");
                 });
