@@ -63,7 +63,13 @@ namespace Xamarin.Essentials
             text.AppendLine();
             text.AppendLine(body);
 
-            string path = Path.Combine(FileSystem.AppDataDirectory, "mail-" + DateTime.Now.ToString("yyyyMMdd-HHmmss-fff") + ".txt");
+            string name = "mail-" + DateTime.Now.ToString("yyyyMMdd-HHmmss-fff");
+            string path = Path.Combine(FileSystem.AppDataDirectory, name + ".txt");
+
+            for (int copy = 2; File.Exists(path); copy++)
+            {
+                path = Path.Combine(FileSystem.AppDataDirectory, name + "-" + copy + ".txt");
+            }
             File.WriteAllText(path, text.ToString());
 
             DeviceOutput.Print("mail composer opens: " + message.Subject);

@@ -1,0 +1,31 @@
+using DryIoc;
+using Galvora.Business;
+using Galvora.DRASATOR.Xamarin.Views;
+using Galvora.Services.Interfaces;
+using Xamarin.Forms;
+
+namespace Galvora.DRASATOR.Xamarin
+{
+    public class App : Application
+    {
+        private readonly ISyncService _syncService;
+
+        public App(AppService setup)
+        {
+            Container = setup.Container;
+            _syncService = Container.Resolve<ISyncService>();
+
+            setup.SetStartupPage(typeof(AppLoadingPage));
+            setup.Initialize();
+        }
+
+        public static IContainer Container { get; private set; }
+
+        public float StatusHeight { get; private set; }
+
+        public void SetStatusHeight(float statusHeight)
+        {
+            StatusHeight = statusHeight;
+        }
+    }
+}

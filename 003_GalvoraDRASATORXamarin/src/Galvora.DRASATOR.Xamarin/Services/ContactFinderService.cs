@@ -1,0 +1,82 @@
+using System;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Galvora.Interfaces.DataAccess;
+using Galvora.Models;
+using Galvora.Services.Interfaces;
+using Xamarin.Essentials;
+using Location = Xamarin.Essentials.Location;
+
+namespace Galvora.DRASATOR.Xamarin.Services
+{
+    public class ContactFinderService : IContactFinderService
+    {
+        private readonly IAppStorageFactory _appStorageFactory;
+        private Placemark _lastResolvedAddress;
+
+        public ContactFinderService(IAppStorageFactory appStorageFactory)
+        {
+            _appStorageFactory = appStorageFactory;
+        }
+
+        public async Task<Contact> FindContactForCurrentLocation(CancellationToken token)
+        {
+            Location location = await Geolocation.GetLocationAsync(new GeolocationRequest(GeolocationAccuracy.Medium, TimeSpan.FromSeconds(10)), token);
+
+            if (location == null)
+            {
+                return null;
+            }
+
+            Placemark placemark = (await Geocoding.GetPlacemarksAsync(location.Latitude, location.Longitude)).FirstOrDefault();
+
+            if (placemark == null)
+            {
+                return null;
+            }
+
+            _lastResolvedAddress = placemark;
+            return await FindContactForLocation(placemark.CountryCode, placemark.PostalCode);
+        }
+
+        public async Task<Contact> FindContactForLocation(string countryCode, string postalCode)
+        {
+            using IAppStorage appStorage = _appStorageFactory.Create();
+            Responsibility responsibility = (await appStorage.Responsibilities.FindAsync(r => r.CountryCode == countryCode))
+                .FirstOrDefault(r => Covers(r, postalCode));
+
+            if (responsibility == null)
+            {
+                return null;
+            }
+
+            return await appStorage.Contacts.FirstAsync(c => c.Id == responsibility.ContactId);
+        }
+
+        public Country GetCountryFromLastResolvedAddress()
+        {
+            return _lastResolvedAddress == null ? null : new Country { CountryCode = _lastResolvedAddress.CountryCode, Name = _lastResolvedAddress.CountryName };
+        }
+
+        private static bool Covers(Responsibility responsibility, string postalCode)
+        {
+            string code = Normalize(postalCode);
+            string from = Normalize(responsibility.PostalCodeFrom);
+            string to = Normalize(responsibility.PostalCodeTo);
+
+            return (from.Length == 0 || string.CompareOrdinal(Prefix(code, from.Length), from) >= 0)
+                && (to.Length == 0 || string.CompareOrdinal(Prefix(code, to.Length), to) <= 0);
+        }
+
+        private static string Normalize(string postalCode)
+        {
+            return (postalCode ?? string.Empty).Replace(" ", string.Empty).ToUpperInvariant();
+        }
+
+        private static string Prefix(string postalCode, int length)
+        {
+            return postalCode.Length > length ? postalCode.Substring(0, length) : postalCode;
+        }
+    }
+}

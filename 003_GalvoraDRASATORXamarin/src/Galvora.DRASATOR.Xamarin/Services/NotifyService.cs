@@ -1,0 +1,8 @@
+using Services.Interfaces;
+
+namespace Galvora.DRASATOR.Xamarin.Services
+{
+    public class NotifyService : INotifyService
+    {
+    }
+}
