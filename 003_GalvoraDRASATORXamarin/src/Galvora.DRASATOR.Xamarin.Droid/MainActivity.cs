@@ -16,7 +16,6 @@ using System.Collections.Generic;
 using System.Linq;
 using DryIoc;
 using Xamarin.Essentials;
-using Xamarin.Forms.Maps;
 
 namespace Galvora.DRASATOR.Xamarin.Droid
 {

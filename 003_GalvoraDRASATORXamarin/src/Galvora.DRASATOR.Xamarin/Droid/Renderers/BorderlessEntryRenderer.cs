@@ -2,6 +2,7 @@ using Android.Content;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(Galvora.DRASATOR.Xamarin.Controls.BorderlessEntry), typeof(Galvora.DRASATOR.Xamarin.Droid.Renderers.BorderlessEntryRenderer))]
 namespace Galvora.DRASATOR.Xamarin.Droid.Renderers
 {
   public class BorderlessEntryRenderer : EntryRenderer

@@ -6,6 +6,7 @@ using Galvora.DRASATOR.Xamarin.Droid.Renderers;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: ExportRenderer(typeof(Entry), typeof(CustomEntryRenderer))]
 namespace Galvora.DRASATOR.Xamarin.Droid.Renderers
 {
   public class CustomEntryRenderer : EntryRenderer

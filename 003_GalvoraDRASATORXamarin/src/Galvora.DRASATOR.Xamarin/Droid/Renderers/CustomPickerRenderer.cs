@@ -4,6 +4,7 @@ using Galvora.DRASATOR.Xamarin.Controls;
 using System.ComponentModel;
 using Xamarin.Forms.Platform.Android;
 
+[assembly: Xamarin.Forms.ExportRenderer(typeof(SimplePicker), typeof(Galvora.DRASATOR.Xamarin.Droid.Renderers.SimplePickerRenderer))]
 namespace Galvora.DRASATOR.Xamarin.Droid.Renderers
 {
 	public class SimplePickerRenderer : ViewRenderer<SimplePicker, Spinner>

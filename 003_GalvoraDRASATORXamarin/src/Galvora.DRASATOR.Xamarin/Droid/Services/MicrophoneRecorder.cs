@@ -105,7 +105,7 @@ namespace Galvora.DRASATOR.Xamarin.Droid.Services
 
       byte[] buffer = new byte[_bufferSize];
       int length = await _audioSource.ReadAsync(buffer, 0, _bufferSize);
-      OnBroadcast.Invoke(this, buffer);
+      OnBroadcast.Invoke(this, new EventArgs<byte[]>(buffer));
     }
   }
 }

@@ -1,5 +1,4 @@
 using DryIoc;
-using Prism.DryIoc;
 using Prism.Events;
 using Services.Interfaces;
 using Galvora.Services.Interfaces;

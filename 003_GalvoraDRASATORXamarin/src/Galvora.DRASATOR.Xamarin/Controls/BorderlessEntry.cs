@@ -1,0 +1,8 @@
+using Xamarin.Forms;
+
+namespace Galvora.DRASATOR.Xamarin.Controls
+{
+    public class BorderlessEntry : Entry
+    {
+    }
+}
