@@ -1,6 +1,5 @@
 // Stand-in for Mono.Android, which is not served here: only the members this project calls.
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 
@@ -82,11 +81,12 @@ namespace Java.Util
 {
     public class Locale : Java.Lang.Object
     {
-        private static readonly Lazy<Dictionary<string, RegionInfo>> _regions = new Lazy<Dictionary<string, RegionInfo>>(() => CultureInfo.GetCultures(CultureTypes.SpecificCultures)
-            .Select(culture => new RegionInfo(culture.Name))
-            .Where(region => region.TwoLetterISORegionName.Length == 2 && region.TwoLetterISORegionName.All(char.IsLetter))
-            .GroupBy(region => region.TwoLetterISORegionName)
-            .ToDictionary(group => group.Key, group => group.First()));
+        private static readonly Lazy<string[]> _countries = new Lazy<string[]>(() => CultureInfo.GetCultures(CultureTypes.SpecificCultures)
+            .Select(culture => new RegionInfo(culture.Name).TwoLetterISORegionName)
+            .Where(code => code.Length == 2 && code.All(char.IsLetter))
+            .Distinct()
+            .OrderBy(code => code, StringComparer.Ordinal)
+            .ToArray());
 
         public Locale(string language, string country)
         {
@@ -117,17 +117,17 @@ namespace Java.Util
 
         public static string[] GetISOCountries()
         {
-            return _regions.Value.Keys.OrderBy(code => code, StringComparer.Ordinal).ToArray();
+            return _countries.Value.ToArray();
         }
 
         public string GetDisplayCountry(Locale locale)
         {
-            if (!_regions.Value.TryGetValue(Country, out RegionInfo region))
+            if (!_countries.Value.Contains(Country))
             {
                 return Country;
             }
 
-            return locale.Language.Length == 0 || locale.Language == "en" ? region.EnglishName : region.DisplayName;
+            return new RegionInfo((locale.Language.Length == 0 ? "en" : locale.Language) + "-" + Country).NativeName;
         }
 
         public override string ToString()

@@ -51,7 +51,7 @@ namespace Galvora.DRASATOR.Xamarin.Services
                 return null;
             }
 
-            return await appStorage.Contacts.FirstAsync(c => c.Id == responsibility.ContactId);
+            return await appStorage.Contacts.FindByIdAsync(responsibility.ContactId);
         }
 
         public Country GetCountryFromLastResolvedAddress()
@@ -61,22 +61,14 @@ namespace Galvora.DRASATOR.Xamarin.Services
 
         private static bool Covers(Responsibility responsibility, string postalCode)
         {
-            string code = Normalize(postalCode);
-            string from = Normalize(responsibility.PostalCodeFrom);
-            string to = Normalize(responsibility.PostalCodeTo);
-
-            return (from.Length == 0 || string.CompareOrdinal(Prefix(code, from.Length), from) >= 0)
-                && (to.Length == 0 || string.CompareOrdinal(Prefix(code, to.Length), to) <= 0);
+            long code = Number(postalCode);
+            return code >= Number(responsibility.PostalCodeFrom) && code <= Number(responsibility.PostalCodeTo);
         }
 
-        private static string Normalize(string postalCode)
+        private static long Number(string postalCode)
         {
-            return (postalCode ?? string.Empty).Replace(" ", string.Empty).ToUpperInvariant();
-        }
-
-        private static string Prefix(string postalCode, int length)
-        {
-            return postalCode.Length > length ? postalCode.Substring(0, length) : postalCode;
+            string digits = new string((postalCode ?? string.Empty).Trim().TakeWhile(char.IsAsciiDigit).ToArray());
+            return digits.Length == 0 ? -1 : long.Parse(digits);
         }
     }
 }
