@@ -1,3 +1,4 @@
+using System;
 using DryIoc;
 using Galvora.Business;
 using Galvora.DRASATOR.Xamarin.Views;
@@ -20,6 +21,18 @@ namespace Galvora.DRASATOR.Xamarin
         }
 
         public static IContainer Container { get; private set; }
+
+        protected override async void OnStart()
+        {
+            try
+            {
+                await _syncService.DownloadMeasurementsAsync();
+            }
+            catch (Exception e)
+            {
+                Container.Resolve<IFirebaseService>().LogError(e);
+            }
+        }
 
         public float StatusHeight { get; private set; }
 

@@ -145,7 +145,7 @@ namespace Galvora.Services
 
             var items = await appStorage.Measurements.GetAllAsync();
             foreach (var measurement in items.Where(measurement => !string.IsNullOrEmpty(measurement.ImagePath))
-                .Where(measurement => !File.Exists(_fileService.GetFilePath(measurement.ImagePath))))
+                .Where(measurement => !File.Exists(Path.Combine(_deviceService.GetPicturesFolder(), measurement.ImagePath))))
             {
                 try
                 {

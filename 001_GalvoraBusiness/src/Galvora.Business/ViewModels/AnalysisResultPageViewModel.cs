@@ -271,7 +271,7 @@ namespace Galvora.Business.ViewModels
 
             if (!string.IsNullOrEmpty(Measurement.ImagePath))
             {
-                parameters.EmailAttachment = Path.GetFullPath(Measurement.ImagePath);
+                parameters.EmailAttachment = MeasurementImage;
             }
 
             await NavigationService.PushAsync<IContactPage>(new NavigationParameters { { "ContactDetail", parameters } });
