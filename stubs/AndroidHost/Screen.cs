@@ -71,12 +71,17 @@ namespace AndroidHost
 
                 if (IsCollection(value))
                 {
-                    List<object> items = ((IEnumerable)value).Cast<object>().ToList();
+                    List<(object Group, object Item)> items = Items(value);
                     text.AppendLine(property.Name + ": " + items.Count + " items");
 
                     for (int i = 0; i < items.Count; i++)
                     {
-                        text.AppendLine("  " + (i + 1) + ". " + OneLine(items[i]));
+                        if (items[i].Group != null && (i == 0 || items[i].Group != items[i - 1].Group))
+                        {
+                            text.AppendLine("  " + string.Join(", ", Properties(items[i].Group).Where(p => p.PropertyType == typeof(string)).Select(p => Simple(Value(p, items[i].Group)))) + ":");
+                        }
+
+                        text.AppendLine("  " + (i + 1) + ". " + OneLine(items[i].Item));
                     }
                 }
                 else
@@ -113,7 +118,7 @@ namespace AndroidHost
 
             if (collection != null && int.TryParse(argument, out int number))
             {
-                parameter = ((IEnumerable)collection.GetValue(context)).Cast<object>().ElementAtOrDefault(number - 1);
+                parameter = Items(collection.GetValue(context)).Select(entry => entry.Item).ElementAtOrDefault(number - 1);
 
                 if (parameter == null)
                 {
@@ -182,6 +187,18 @@ namespace AndroidHost
             {
                 return "(" + exception.InnerException?.GetType().Name + ")";
             }
+        }
+
+        private static List<(object Group, object Item)> Items(object collection)
+        {
+            List<object> items = ((IEnumerable)collection).Cast<object>().ToList();
+
+            if (items.Count > 0 && items.All(IsCollection))
+            {
+                return items.SelectMany(group => ((IEnumerable)group).Cast<object>().Select(item => (group, item))).ToList();
+            }
+
+            return items.Select(item => ((object)null, item)).ToList();
         }
 
         private static bool IsCollection(object value)

@@ -2,6 +2,7 @@
 using System;
 using System.Threading;
 using System.Threading.Tasks;
+using Xamarin.Essentials;
 
 namespace Xamarin.Forms
 {
@@ -9,59 +10,14 @@ namespace Xamarin.Forms
     {
         public const string Android = "Android";
 
-        private static SynchronizationContext _mainThreadContext;
-
         public static string RuntimePlatform => Android;
 
-        public static void SetMainThreadContext(SynchronizationContext context)
-        {
-            _mainThreadContext = context;
-        }
+        public static void SetMainThreadContext(SynchronizationContext context) => MainThread.SetMainThreadContext(context);
 
-        public static void BeginInvokeOnMainThread(Action action)
-        {
-            if (_mainThreadContext == null)
-            {
-                _mainThreadContext = SynchronizationContext.Current;
-            }
+        public static void BeginInvokeOnMainThread(Action action) => MainThread.BeginInvokeOnMainThread(action);
 
-            if (_mainThreadContext == null || SynchronizationContext.Current == _mainThreadContext)
-            {
-                action();
-            }
-            else
-            {
-                _mainThreadContext.Post(state => action(), null);
-            }
-        }
+        public static Task InvokeOnMainThreadAsync(Action action) => MainThread.InvokeOnMainThreadAsync(action);
 
-        public static Task InvokeOnMainThreadAsync(Action action)
-        {
-            return InvokeOnMainThreadAsync(() =>
-            {
-                action();
-                return Task.CompletedTask;
-            });
-        }
-
-        public static Task InvokeOnMainThreadAsync(Func<Task> funcTask)
-        {
-            var completion = new TaskCompletionSource<object>();
-
-            BeginInvokeOnMainThread(async () =>
-            {
-                try
-                {
-                    await funcTask();
-                    completion.SetResult(null);
-                }
-                catch (Exception exception)
-                {
-                    completion.SetException(exception);
-                }
-            });
-
-            return completion.Task;
-        }
+        public static Task InvokeOnMainThreadAsync(Func<Task> funcTask) => MainThread.InvokeOnMainThreadAsync(funcTask);
     }
 }
