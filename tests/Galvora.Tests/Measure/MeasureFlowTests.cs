@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Net.Http;
 using System.Text.RegularExpressions;
@@ -67,38 +66,15 @@ namespace Galvora.Tests.Measure
             WriteWave(Path.Combine(folder, "pump.wav"), PumpSound(300, 20, 1));
             File.WriteAllBytes(Path.Combine(folder, "pump.jpg"), new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 });
 
-            var start = new ProcessStartInfo(Environment.GetEnvironmentVariable("DOTNET_HOST_PATH") ?? "dotnet")
-            {
-                RedirectStandardInput = true,
-                RedirectStandardOutput = true,
-                UseShellExecute = false
-            };
-            start.ArgumentList.Add(typeof(AndroidHost.Program).Assembly.Location);
-            start.Environment["SONOLYZER_DATA_DIR"] = Path.Combine(folder, "data");
-            start.Environment["SONOLYZER_API_URL"] = _server.Url;
-            start.Environment["SONOLYZER_MIC_WAV"] = Path.Combine(folder, "pump.wav");
-            start.Environment["SONOLYZER_CAMERA_IMAGE"] = Path.Combine(folder, "pump.jpg");
-            start.Environment["SONOLYZER_DEVICE_ID"] = deviceId;
-            start.Environment["LANG"] = "C.UTF-8";
-            start.Environment.Remove("LC_ALL");
-            start.Environment.Remove("SONOLYZER_PERMISSIONS");
-            start.Environment.Remove("SONOLYZER_NETWORK");
-
-            string output;
-
-            using (Process host = Process.Start(start))
-            {
-                host.StandardInput.Write(string.Join("\n",
-                    "tap AcceptCommand", "tap MeasureCommand", "tap PumpTypeSelectedCommand 1", "set SearchText etanorm", "tap SeriesSelectedCommand 1",
-                    "set PumpPlateFlowRate.Text abc", "tap NextCommand", "no", "set PumpPlateFlowRate.Text 65", "set PumpPlateHead.Text 23",
-                    "tap ShowHandledFluidCommand", "tap ItemTappedCommand 3", "tap NextCommand",
-                    "set MotorPlatePower.Text 5.5", "set MotorPlateSpeed.Text 2935", "tap NextCommand",
-                    "tap TakePhotoCommand", "tap NextCommand", "tap StartMeasurementCommand", "tap BackCommand", ""));
-                host.StandardInput.Close();
-                output = host.StandardOutput.ReadToEnd();
-                host.WaitForExit();
-                Assert.Equal(0, host.ExitCode);
-            }
+            var (output, exitCode) = HostProcess.Run(string.Join("\n",
+                "tap AcceptCommand", "tap MeasureCommand", "tap PumpTypeSelectedCommand 1", "set SearchText etanorm", "tap SeriesSelectedCommand 1",
+                "set PumpPlateFlowRate.Text abc", "tap NextCommand", "no", "set PumpPlateFlowRate.Text 65", "set PumpPlateHead.Text 23",
+                "tap ShowHandledFluidCommand", "tap ItemTappedCommand 3", "tap NextCommand",
+                "set MotorPlatePower.Text 5.5", "set MotorPlateSpeed.Text 2935", "tap NextCommand",
+                "tap TakePhotoCommand", "tap NextCommand", "tap StartMeasurementCommand", "tap BackCommand", ""),
+                ("SONOLYZER_DATA_DIR", Path.Combine(folder, "data")), ("SONOLYZER_API_URL", _server.Url), ("SONOLYZER_DEVICE_ID", deviceId),
+                ("SONOLYZER_MIC_WAV", Path.Combine(folder, "pump.wav")), ("SONOLYZER_CAMERA_IMAGE", Path.Combine(folder, "pump.jpg")));
+            Assert.Equal(0, exitCode);
 
             Assert.Contains("alert: Invalid input:", output);
             Assert.Contains("HeadingText: Recording instructions", output);
