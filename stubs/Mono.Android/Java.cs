@@ -37,11 +37,6 @@ namespace Java.Lang
         {
             return _value?.GetHashCode() ?? base.GetHashCode();
         }
-
-        public override string ToString()
-        {
-            return _value?.ToString() ?? base.ToString();
-        }
     }
 
     public class Throwable : Exception

@@ -61,11 +61,6 @@ namespace Android.Widget
     {
         public class ItemSelectedEventArgs : EventArgs
         {
-            public ItemSelectedEventArgs(int position)
-            {
-                Position = position;
-            }
-
             public int Position { get; }
         }
     }

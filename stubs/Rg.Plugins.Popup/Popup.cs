@@ -13,7 +13,7 @@ namespace Rg.Plugins.Popup
         {
         }
 
-        public static bool SendBackPressed(Action backPressedHandler = null)
+        public static bool SendBackPressed(Action backPressedHandler)
         {
             PopupPage page = PopupNavigation.Instance.PopupStack.LastOrDefault();
 

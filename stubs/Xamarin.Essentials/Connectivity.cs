@@ -6,19 +6,13 @@ namespace Xamarin.Essentials
 {
     public enum NetworkAccess
     {
-        Unknown,
         None,
-        Local,
-        ConstrainedInternet,
         Internet
     }
 
     public enum ConnectionProfile
     {
-        Unknown,
-        Bluetooth,
         Cellular,
-        Ethernet,
         WiFi
     }
 

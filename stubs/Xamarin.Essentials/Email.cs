@@ -8,12 +8,6 @@ using System.Threading.Tasks;
 
 namespace Xamarin.Essentials
 {
-    public enum EmailBodyFormat
-    {
-        PlainText,
-        Html
-    }
-
     public class EmailAttachment : FileBase
     {
         public EmailAttachment(string fullPath) : base(fullPath)
@@ -27,13 +21,7 @@ namespace Xamarin.Essentials
 
         public string Body { get; set; }
 
-        public EmailBodyFormat BodyFormat { get; set; }
-
         public List<string> To { get; set; } = new List<string>();
-
-        public List<string> Cc { get; set; } = new List<string>();
-
-        public List<string> Bcc { get; set; } = new List<string>();
 
         public List<EmailAttachment> Attachments { get; set; } = new List<EmailAttachment>();
     }
@@ -48,17 +36,12 @@ namespace Xamarin.Essentials
             }
 
             string to = string.Join(", ", message.To ?? new List<string>());
-            string cc = string.Join(", ", message.Cc ?? new List<string>());
-            string bcc = string.Join(", ", message.Bcc ?? new List<string>());
             List<string> attachments = (message.Attachments ?? new List<EmailAttachment>()).Select(a => a.FullPath).ToList();
             string body = message.Body ?? string.Empty;
 
             var text = new StringBuilder();
             text.AppendLine("To: " + to);
-            text.AppendLine("Cc: " + cc);
-            text.AppendLine("Bcc: " + bcc);
             text.AppendLine("Subject: " + message.Subject);
-            text.AppendLine("Format: " + message.BodyFormat);
             attachments.ForEach(a => text.AppendLine("Attachment: " + a));
             text.AppendLine();
             text.AppendLine(body);
@@ -74,16 +57,6 @@ namespace Xamarin.Essentials
 
             DeviceOutput.Print("mail composer opens: " + message.Subject);
             DeviceOutput.Print("  to: " + to);
-
-            if (cc.Length > 0)
-            {
-                DeviceOutput.Print("  cc: " + cc);
-            }
-
-            if (bcc.Length > 0)
-            {
-                DeviceOutput.Print("  bcc: " + bcc);
-            }
 
             foreach (string line in body.Replace("\r\n", "\n").Split('\n'))
             {

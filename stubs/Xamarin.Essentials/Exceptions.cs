@@ -5,18 +5,7 @@ namespace Xamarin.Essentials
 {
     public class FeatureNotSupportedException : NotSupportedException
     {
-        public FeatureNotSupportedException()
-        {
-        }
-
         public FeatureNotSupportedException(string message) : base(message)
-        {
-        }
-    }
-
-    public class PermissionException : UnauthorizedAccessException
-    {
-        public PermissionException(string message) : base(message)
         {
         }
     }

@@ -27,8 +27,6 @@ namespace Xamarin.Essentials
 
         public string FullPath { get; }
 
-        public string FileName => Path.GetFileName(FullPath);
-
         public System.Threading.Tasks.Task<Stream> OpenReadAsync()
         {
             return System.Threading.Tasks.Task.FromResult<Stream>(File.OpenRead(FullPath));

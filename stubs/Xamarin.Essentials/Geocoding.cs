@@ -19,10 +19,6 @@ namespace Xamarin.Essentials
         public string PostalCode { get; set; }
 
         public string Locality { get; set; }
-
-        public string AdminArea { get; set; }
-
-        public string Thoroughfare { get; set; }
     }
 
     public static class Geocoding

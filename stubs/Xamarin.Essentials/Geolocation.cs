@@ -8,47 +8,22 @@ namespace Xamarin.Essentials
 {
     public enum GeolocationAccuracy
     {
-        Default,
-        Lowest,
-        Low,
-        Medium,
-        High,
-        Best
+        Medium
     }
 
     public class GeolocationRequest
     {
-        public GeolocationRequest()
-        {
-        }
-
-        public GeolocationRequest(GeolocationAccuracy accuracy)
-        {
-            DesiredAccuracy = accuracy;
-        }
-
         public GeolocationRequest(GeolocationAccuracy accuracy, TimeSpan timeout)
         {
-            DesiredAccuracy = accuracy;
-            Timeout = timeout;
         }
-
-        public GeolocationAccuracy DesiredAccuracy { get; set; }
-
-        public TimeSpan Timeout { get; set; }
     }
 
     public class Location
     {
-        public Location()
-        {
-        }
-
         public Location(double latitude, double longitude)
         {
             Latitude = latitude;
             Longitude = longitude;
-            Timestamp = DateTimeOffset.UtcNow;
         }
 
         public double Latitude { get; set; }
@@ -56,13 +31,11 @@ namespace Xamarin.Essentials
         public double Longitude { get; set; }
 
         public double? Accuracy { get; set; }
-
-        public DateTimeOffset Timestamp { get; set; }
     }
 
     public static class Geolocation
     {
-        public static Task<Location> GetLocationAsync(GeolocationRequest request = null, CancellationToken cancelToken = default)
+        public static Task<Location> GetLocationAsync(GeolocationRequest request, CancellationToken cancelToken = default)
         {
             return Task.FromResult(ReadFix());
         }

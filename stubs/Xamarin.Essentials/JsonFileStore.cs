@@ -43,30 +43,6 @@ namespace Xamarin.Essentials
             }
         }
 
-        public bool Remove(string key)
-        {
-            lock (this)
-            {
-                JsonObject values = Load();
-
-                if (!values.Remove(key))
-                {
-                    return false;
-                }
-
-                File.WriteAllText(FilePath, values.ToJsonString(new JsonSerializerOptions { WriteIndented = true }));
-                return true;
-            }
-        }
-
-        public bool ContainsKey(string key)
-        {
-            lock (this)
-            {
-                return Load().ContainsKey(key);
-            }
-        }
-
         private JsonObject Load()
         {
             return File.Exists(FilePath) ? (JsonObject)JsonNode.Parse(File.ReadAllText(FilePath)) : new JsonObject();

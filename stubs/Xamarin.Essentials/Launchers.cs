@@ -1,18 +1,16 @@
 // Stand-in for Xamarin.Essentials, which is not served here: only the members this project calls.
-using System;
 using System.Threading.Tasks;
 
 namespace Xamarin.Essentials
 {
     public enum BrowserLaunchMode
     {
-        SystemPreferred,
-        External
+        SystemPreferred
     }
 
     public static class Browser
     {
-        public static Task OpenAsync(string uri, BrowserLaunchMode launchMode = BrowserLaunchMode.SystemPreferred)
+        public static Task OpenAsync(string uri, BrowserLaunchMode launchMode)
         {
             DeviceOutput.Print("browser opens " + uri);
             return Task.CompletedTask;
@@ -31,12 +29,7 @@ namespace Xamarin.Essentials
     {
         public static void Vibrate()
         {
-            Vibrate(TimeSpan.FromMilliseconds(500));
-        }
-
-        public static void Vibrate(TimeSpan duration)
-        {
-            DeviceOutput.Print("vibrates for " + duration.TotalMilliseconds + " ms");
+            DeviceOutput.Print("vibrates for 500 ms");
         }
     }
 

@@ -5,16 +5,9 @@ using System.Threading.Tasks;
 
 namespace Xamarin.Essentials
 {
-    public class MediaPickerOptions
-    {
-        public string Title { get; set; }
-    }
-
     public static class MediaPicker
     {
-        public static bool IsCaptureSupported => true;
-
-        public static Task<FileResult> CapturePhotoAsync(MediaPickerOptions options = null)
+        public static Task<FileResult> CapturePhotoAsync()
         {
             string picture = Environment.GetEnvironmentVariable("SONOLYZER_CAMERA_IMAGE");
 

@@ -5,11 +5,8 @@ namespace Xamarin.Essentials
 {
     public enum PermissionStatus
     {
-        Unknown,
         Denied,
-        Disabled,
-        Granted,
-        Restricted
+        Granted
     }
 
     public static class Permissions
@@ -50,14 +47,6 @@ namespace Xamarin.Essentials
         }
 
         public class Camera : BasePermission
-        {
-        }
-
-        public class StorageWrite : BasePermission
-        {
-        }
-
-        public class StorageRead : BasePermission
         {
         }
     }

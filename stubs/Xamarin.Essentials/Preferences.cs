@@ -5,24 +5,12 @@ namespace Xamarin.Essentials
     {
         private static readonly JsonFileStore _store = new JsonFileStore("preferences.json");
 
-        public static bool ContainsKey(string key) => _store.ContainsKey(key);
-
-        public static void Remove(string key) => _store.Remove(key);
-
         public static string Get(string key, string defaultValue) => _store.Get(key, defaultValue);
 
         public static bool Get(string key, bool defaultValue) => _store.Get(key, defaultValue);
 
-        public static int Get(string key, int defaultValue) => _store.Get(key, defaultValue);
-
-        public static double Get(string key, double defaultValue) => _store.Get(key, defaultValue);
-
         public static void Set(string key, string value) => _store.Set(key, value);
 
         public static void Set(string key, bool value) => _store.Set(key, value);
-
-        public static void Set(string key, int value) => _store.Set(key, value);
-
-        public static void Set(string key, double value) => _store.Set(key, value);
     }
 }

@@ -18,7 +18,7 @@ namespace Xamarin.Essentials
         {
         }
 
-        public Task<Stream> OpenReadAsync(ScreenshotFormat format = ScreenshotFormat.Png)
+        public Task<Stream> OpenReadAsync(ScreenshotFormat format)
         {
             return Task.FromResult<Stream>(new MemoryStream(BlankPng, false));
         }

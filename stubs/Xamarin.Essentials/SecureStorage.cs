@@ -14,7 +14,5 @@ namespace Xamarin.Essentials
             _store.Set(key, value);
             return Task.CompletedTask;
         }
-
-        public static bool Remove(string key) => _store.Remove(key);
     }
 }

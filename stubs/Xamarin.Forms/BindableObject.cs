@@ -5,21 +5,15 @@ using System.ComponentModel;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
-using System.Runtime.CompilerServices;
 
 namespace Xamarin.Forms
 {
-    public class BindableObject : INotifyPropertyChanged
+    public class BindableObject
     {
         public static readonly BindableProperty BindingContextProperty = BindableProperty.Create(nameof(BindingContext), typeof(object), typeof(BindableObject), propertyChanged: (bindable, oldValue, newValue) => bindable.ApplyBindings());
 
         private readonly Dictionary<BindableProperty, object> _values = new Dictionary<BindableProperty, object>();
         private readonly Dictionary<BindableProperty, PropertyBinding> _bindings = new Dictionary<BindableProperty, PropertyBinding>();
-        private bool _bindingContextInherited;
-
-        public event PropertyChangedEventHandler PropertyChanged;
-
-        public event EventHandler BindingContextChanged;
 
         public object BindingContext
         {
@@ -34,12 +28,15 @@ namespace Xamarin.Forms
 
         public void SetValue(BindableProperty property, object value)
         {
-            if (property == BindingContextProperty)
+            object oldValue = GetValue(property);
+            _values[property] = value;
+
+            if (Equals(oldValue, value))
             {
-                _bindingContextInherited = false;
+                return;
             }
 
-            SetValueCore(property, value);
+            property.PropertyChanged?.Invoke(this, oldValue, value);
         }
 
         public void SetBinding(BindableProperty targetProperty, string path)
@@ -54,41 +51,6 @@ namespace Xamarin.Forms
             binding.Apply();
         }
 
-        internal void SetInheritedBindingContext(object value)
-        {
-            if (_values.ContainsKey(BindingContextProperty) && !_bindingContextInherited)
-            {
-                return;
-            }
-
-            _bindingContextInherited = true;
-            SetValueCore(BindingContextProperty, value);
-        }
-
-        protected virtual void OnBindingContextChanged()
-        {
-            BindingContextChanged?.Invoke(this, EventArgs.Empty);
-        }
-
-        protected virtual void OnPropertyChanged([CallerMemberName] string propertyName = null)
-        {
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
-        }
-
-        private void SetValueCore(BindableProperty property, object value)
-        {
-            object oldValue = GetValue(property);
-            _values[property] = value;
-
-            if (Equals(oldValue, value))
-            {
-                return;
-            }
-
-            OnPropertyChanged(property.PropertyName);
-            property.PropertyChanged?.Invoke(this, oldValue, value);
-        }
-
         private void ApplyBindings()
         {
             foreach (PropertyBinding binding in _bindings.Values.ToArray())
@@ -98,8 +60,6 @@ namespace Xamarin.Forms
                     binding.Apply();
                 }
             }
-
-            OnBindingContextChanged();
         }
 
         private sealed class PropertyBinding

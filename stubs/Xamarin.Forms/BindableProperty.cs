@@ -5,26 +5,21 @@ namespace Xamarin.Forms
 {
     public enum BindingMode
     {
-        Default,
         TwoWay,
-        OneWay,
-        OneWayToSource,
-        OneTime
+        OneWay
     }
 
     public sealed class BindableProperty
     {
         public delegate void BindingPropertyChangedDelegate(BindableObject bindable, object oldValue, object newValue);
 
-        private BindableProperty(string propertyName, Type returnType, Type declaringType, object defaultValue, BindingMode defaultBindingMode, BindingPropertyChangedDelegate propertyChanged)
+        private BindableProperty(string propertyName, Type returnType, object defaultValue, BindingPropertyChangedDelegate propertyChanged)
         {
             PropertyName = propertyName;
             ReturnType = returnType;
-            DeclaringType = declaringType;
             DefaultValue = defaultValue == null && returnType.IsValueType && Nullable.GetUnderlyingType(returnType) == null
                 ? Activator.CreateInstance(returnType)
                 : defaultValue;
-            DefaultBindingMode = defaultBindingMode;
             PropertyChanged = propertyChanged;
         }
 
@@ -32,17 +27,13 @@ namespace Xamarin.Forms
 
         public Type ReturnType { get; }
 
-        public Type DeclaringType { get; }
-
         public object DefaultValue { get; }
-
-        public BindingMode DefaultBindingMode { get; }
 
         internal BindingPropertyChangedDelegate PropertyChanged { get; }
 
         public static BindableProperty Create(string propertyName, Type returnType, Type declaringType, object defaultValue = null, BindingMode defaultBindingMode = BindingMode.OneWay, BindingPropertyChangedDelegate propertyChanged = null)
         {
-            return new BindableProperty(propertyName, returnType, declaringType, defaultValue, defaultBindingMode, propertyChanged);
+            return new BindableProperty(propertyName, returnType, defaultValue, propertyChanged);
         }
     }
 }

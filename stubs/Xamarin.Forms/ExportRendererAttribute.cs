@@ -8,12 +8,6 @@ namespace Xamarin.Forms
     {
         public ExportRendererAttribute(Type handler, Type target)
         {
-            Handler = handler;
-            Target = target;
         }
-
-        public Type Handler { get; }
-
-        public Type Target { get; }
     }
 }

@@ -1,5 +1,4 @@
 // Stand-in for Xamarin.Forms, which is not served here: only the members this project calls.
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
@@ -9,10 +8,6 @@ namespace Xamarin.Forms
     public class NavigationPage : Page
     {
         private readonly List<Page> _stack = new List<Page>();
-
-        public NavigationPage()
-        {
-        }
 
         public NavigationPage(Page root)
         {
@@ -86,38 +81,6 @@ namespace Xamarin.Forms
             }
 
             return Task.CompletedTask;
-        }
-
-        internal void InsertPageBefore(Page page, Page before)
-        {
-            int index = _stack.IndexOf(before);
-
-            if (index < 0)
-            {
-                throw new ArgumentException("before must be a child of the NavigationPage", nameof(before));
-            }
-
-            _stack.Insert(index, page);
-            page.Parent = this;
-        }
-
-        internal void RemovePage(Page page)
-        {
-            if (page == CurrentPage)
-            {
-                if (_stack.Count == 1)
-                {
-                    throw new InvalidOperationException("Cannot remove root page when it is also the currently displayed page.");
-                }
-
-                PopAsync();
-                return;
-            }
-
-            if (_stack.Remove(page))
-            {
-                page.Parent = null;
-            }
         }
 
         protected override bool OnBackButtonPressed()

@@ -5,7 +5,7 @@ using Xamarin.Forms.Internals;
 
 namespace Xamarin.Forms
 {
-    public class Page : VisualElement
+    public class Page : Element
     {
         public static readonly BindableProperty TitleProperty = BindableProperty.Create(nameof(Title), typeof(string), typeof(Page));
 
@@ -40,12 +40,12 @@ namespace Xamarin.Forms
 
         public Task<bool> DisplayAlert(string title, string message, string accept, string cancel)
         {
-            return AlertQueue.Add(this, title, message, accept, cancel);
+            return AlertQueue.Add(title, message, accept, cancel);
         }
 
         public Task DisplayAlert(string title, string message, string cancel)
         {
-            return AlertQueue.Add(this, title, message, null, cancel);
+            return AlertQueue.Add(title, message, null, cancel);
         }
 
         public bool SendBackButtonPressed()
@@ -61,7 +61,6 @@ namespace Xamarin.Forms
             }
 
             HasAppeared = true;
-            OnAppearing();
             Appearing?.Invoke(this, EventArgs.Empty);
             VisibleChild?.SendAppearing();
         }
@@ -75,51 +74,16 @@ namespace Xamarin.Forms
 
             HasAppeared = false;
             VisibleChild?.SendDisappearing();
-            OnDisappearing();
             Disappearing?.Invoke(this, EventArgs.Empty);
-        }
-
-        protected virtual void OnAppearing()
-        {
-        }
-
-        protected virtual void OnDisappearing()
-        {
         }
 
         protected virtual bool OnBackButtonPressed()
         {
-            if (!(Parent is Application application) || this == application.MainPage)
-            {
-                return false;
-            }
-
-            application.PopModal();
-            return true;
+            return false;
         }
     }
 
     public class ContentPage : Page
     {
-        public static readonly BindableProperty ContentProperty = BindableProperty.Create(nameof(Content), typeof(View), typeof(ContentPage), propertyChanged: OnContentChanged);
-
-        public View Content
-        {
-            get => (View)GetValue(ContentProperty);
-            set => SetValue(ContentProperty, value);
-        }
-
-        private static void OnContentChanged(BindableObject bindable, object oldValue, object newValue)
-        {
-            if (oldValue is View oldView)
-            {
-                oldView.Parent = null;
-            }
-
-            if (newValue is View newView)
-            {
-                newView.Parent = (Element)bindable;
-            }
-        }
     }
 }

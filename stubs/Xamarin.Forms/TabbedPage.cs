@@ -1,5 +1,4 @@
 // Stand-in for Xamarin.Forms, which is not served here: only the members this project calls.
-using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
@@ -16,8 +15,6 @@ namespace Xamarin.Forms
         {
             _children.CollectionChanged += OnChildrenChanged;
         }
-
-        public event EventHandler CurrentPageChanged;
 
         public IList<T> Children => _children;
 
@@ -39,18 +36,10 @@ namespace Xamarin.Forms
                     oldPage?.SendDisappearing();
                     value?.SendAppearing();
                 }
-
-                OnPropertyChanged();
-                OnCurrentPageChanged();
             }
         }
 
         internal override Page VisibleChild => CurrentPage;
-
-        protected virtual void OnCurrentPageChanged()
-        {
-            CurrentPageChanged?.Invoke(this, EventArgs.Empty);
-        }
 
         protected override bool OnBackButtonPressed()
         {

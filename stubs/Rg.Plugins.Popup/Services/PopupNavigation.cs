@@ -12,13 +12,11 @@ namespace Rg.Plugins.Popup.Services
     {
         IReadOnlyList<PopupPage> PopupStack { get; }
 
-        Task PushAsync(PopupPage page, bool animate = true);
+        Task PushAsync(PopupPage page);
 
-        Task PopAsync(bool animate = true);
+        Task PopAsync();
 
-        Task PopAllAsync(bool animate = true);
-
-        Task RemovePageAsync(PopupPage page, bool animate = true);
+        Task PopAllAsync();
     }
 
     public static class PopupNavigation
@@ -32,7 +30,7 @@ namespace Rg.Plugins.Popup.Services
 
         public IReadOnlyList<PopupPage> PopupStack => _popupStack.AsReadOnly();
 
-        public Task PushAsync(PopupPage page, bool animate = true)
+        public Task PushAsync(PopupPage page)
         {
             if (_popupStack.Contains(page))
             {
@@ -45,25 +43,25 @@ namespace Rg.Plugins.Popup.Services
             return Task.CompletedTask;
         }
 
-        public Task PopAsync(bool animate = true)
+        public Task PopAsync()
         {
             if (_popupStack.Count == 0)
             {
                 throw new InvalidOperationException("PopupStack is empty");
             }
 
-            return RemovePageAsync(_popupStack.Last(), animate);
+            return RemovePageAsync(_popupStack.Last());
         }
 
-        public async Task PopAllAsync(bool animate = true)
+        public async Task PopAllAsync()
         {
             while (_popupStack.Count > 0)
             {
-                await RemovePageAsync(_popupStack.Last(), animate);
+                await RemovePageAsync(_popupStack.Last());
             }
         }
 
-        public Task RemovePageAsync(PopupPage page, bool animate = true)
+        private Task RemovePageAsync(PopupPage page)
         {
             if (_popupStack.Remove(page))
             {

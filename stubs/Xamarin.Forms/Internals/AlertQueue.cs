@@ -6,16 +6,13 @@ namespace Xamarin.Forms.Internals
 {
     public sealed class PendingAlert
     {
-        internal PendingAlert(Page page, string title, string message, string accept, string cancel)
+        internal PendingAlert(string title, string message, string accept, string cancel)
         {
-            Page = page;
             Title = title;
             Message = message;
             Accept = accept;
             Cancel = cancel;
         }
-
-        public Page Page { get; }
 
         public string Title { get; }
 
@@ -62,9 +59,9 @@ namespace Xamarin.Forms.Internals
             return true;
         }
 
-        internal static Task<bool> Add(Page page, string title, string message, string accept, string cancel)
+        internal static Task<bool> Add(string title, string message, string accept, string cancel)
         {
-            var alert = new PendingAlert(page, title, message, accept, cancel);
+            var alert = new PendingAlert(title, message, accept, cancel);
 
             lock (_pending)
             {
