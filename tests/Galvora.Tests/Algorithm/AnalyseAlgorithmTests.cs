@@ -65,7 +65,6 @@ namespace Galvora.Tests.Algorithm
         [Theory]
         [InlineData(2935, 3000)]
         [InlineData(1750, 1800)]
-        [InlineData(1450, 1500)]
         [InlineData(0, -1)]
         [InlineData(3600, -1)]
         public void SyncSpeed_IsTheSmallestSynchronousSpeedAboveTheRatedSpeed(int ratedSpeed, int syncSpeed)

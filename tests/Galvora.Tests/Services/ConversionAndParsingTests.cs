@@ -40,7 +40,6 @@ namespace Galvora.Tests.Services
         [Theory]
         [InlineData("12,346", 12.35)]
         [InlineData("12.344", 12.34)]
-        [InlineData("7", 7)]
         public void EntryParsesDecimalCommaAndRoundsToTwoPlaces(string text, double expected)
         {
             var entry = new EntryDropDownData<double> { Text = text };

@@ -1,7 +1,6 @@
 using Galvora.Models;
 using Galvora.Models.Resources;
 using Galvora.Services;
-using Galvora.Services.Algorithm;
 using Xunit;
 
 namespace Galvora.Tests.Services
@@ -19,17 +18,6 @@ namespace Galvora.Tests.Services
 
             Assert.Equal(hasErrors, result.HasErrors);
             Assert.Equal(parameter, result.ErrorParameter);
-        }
-
-        [Theory]
-        [InlineData(2935, 3000)]
-        [InlineData(1750, 1800)]
-        [InlineData(1450, 1500)]
-        [InlineData(0, -1)]
-        [InlineData(3700, -1)]
-        public void SyncSpeedIsTheNextSynchronousSpeedAboveThePlateSpeed(int plateSpeed, int syncSpeed)
-        {
-            Assert.Equal(syncSpeed, new AnalyseConfiguration { MotorPlateSpeed = plateSpeed }.SyncSpeed);
         }
 
         [Theory]
