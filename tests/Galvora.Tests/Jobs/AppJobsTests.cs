@@ -180,17 +180,9 @@ namespace Galvora.Tests.Jobs
             var form = Assert.IsType<ContactFormPageViewModel>(TopPage.BindingContext);
             Assert.Equal(AppResources.ContactFormPage_Title, TopPage.Title);
             string email = Guid.NewGuid().ToString("N") + "@example.com";
-            ValidatableContactForm fields = form.ValidatableContactForm;
-            fields.Firstname.Value = "Anna";
-            fields.Surname.Value = "Berg";
+            ValidatableContactForm fields = Galvora.Tests.Services.ContactFormValidationTests.Fill(form.ValidatableContactForm);
             fields.Email.Value = email;
-            fields.Message.Value = "Please call me.";
-            fields.Company.Value = "Berg GmbH";
-            fields.City.Value = "Munich";
-            fields.Country.Value = "DE";
-            fields.HouseNumber.Value = "4";
-            fields.PostalCode.Value = "80331";
-            fields.Address.Value = "Marienplatz";
+            fields.Phone.Value = null;
 
             _loop.Run(() => form.SubmitCommand.ExecuteAsync());
 

@@ -7,9 +7,10 @@ namespace Galvora.Tests.Services
 {
     public class ContactFormValidationTests
     {
-        private static ValidatableContactForm FilledForm()
+        private static ValidatableContactForm FilledForm() => Fill(new ValidatableContactForm());
+
+        internal static ValidatableContactForm Fill(ValidatableContactForm form)
         {
-            var form = new ValidatableContactForm();
             form.Firstname.Value = "Anna";
             form.Surname.Value = "Berg";
             form.Phone.Value = "4989123456";
