@@ -23,7 +23,6 @@ namespace AndroidHost
         {
             _mainLooper = new MainLooper();
             _activities = new ActivityStack(_mainLooper);
-            Xamarin.Forms.Device.SetMainThreadContext(_mainLooper);
             MainThread.SetMainThreadContext(_mainLooper);
 
             Type launcher = Assembly.Load("Galvora.DRASATOR.Xamarin.Droid").GetTypes().Single(type => type.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
