@@ -253,7 +253,13 @@ namespace Galvora.Business.ViewModels
 
                 IsPumpDataAvailable = Measurement.PumpType != "type5";
 
-                await _cloudDataAccess.SetMeasurementRead(Measurement).ConfigureAwait(false);
+                try
+                {
+                    await _cloudDataAccess.SetMeasurementRead(Measurement).ConfigureAwait(false);
+                }
+                catch (Exception)
+                {
+                }
             }
         }
 
