@@ -127,6 +127,9 @@ namespace Galvora.Business.ViewModels
             if (!_searchContact) return;
             if (IsBusy) return;
 
+            if (_cancellationTokenSource.IsCancellationRequested)
+                _cancellationTokenSource = new CancellationTokenSource();
+
             await FindContactFromLocationAsync();
         }
 
@@ -206,6 +209,7 @@ namespace Galvora.Business.ViewModels
                 catch (Exception e)
                 {
                     Console.WriteLine(e);
+                    FoundContact = null;
                 }
 
                 IsBusy = false;
