@@ -80,7 +80,7 @@ namespace Galvora.Business.ViewModels
             if (item is HandledFluid handledFluid)
             {
                 _fluidDensity = handledFluid.Density;
-                _fluidDensitySelectionCompletion.SetResult(_fluidDensity);
+                if (!_fluidDensitySelectionCompletion.TrySetResult(_fluidDensity)) return;
                 await NavigationService.PopPopupAsync();
             };
         }
@@ -96,7 +96,7 @@ namespace Galvora.Business.ViewModels
 
         private async Task CloseMethod()
         {
-            _fluidDensitySelectionCompletion.SetResult(-1);
+            if (!_fluidDensitySelectionCompletion.TrySetResult(-1)) return;
             await NavigationService.PopPopupAsync();
         }
 
