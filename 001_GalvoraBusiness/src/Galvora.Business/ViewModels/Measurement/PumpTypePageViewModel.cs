@@ -87,8 +87,7 @@ namespace Galvora.Business.ViewModels
 
             if (!Measurement.UserPositionResolved)
             {
-                await _deviceService.ResolveAndSaveGeoLocation(Measurement)
-                    .ConfigureAwait(false);
+                await _deviceService.ResolveAndSaveGeoLocation(Measurement);
             }
 
             var source = new ProductionSeriesData();
