@@ -91,30 +91,29 @@ namespace Galvora.Tests.Business
         }
 
         [Fact]
-        public async Task DeleteRemovesAConfirmedMeasurementMarkedForDeletionAndReloads()
+        public async Task DeleteRemovesAConfirmedMeasurementAndReloads()
         {
             Store("gone", 1, 5.1, SyncState.ToDelete);
-            Store("kept", 2, 5.1, SyncState.Synced, "r1");
+            Store("synced", 2, 5.1, SyncState.Synced, "r0");
+            Store("kept", 3, 5.1, SyncState.Synced, "r1");
             var viewModel = Create();
             await viewModel.OnAppearAsync();
 
             await viewModel.DeleteMeasureCommand.ExecuteAsync(viewModel.Measurements[0]);
+            await viewModel.DeleteMeasureCommand.ExecuteAsync(viewModel.Measurements[0]);
 
-            Assert.Equal("gone", Assert.Single(_deleted).Item2.Id);
+            Assert.Equal(new[] { "gone", "synced" }, _deleted.Select(d => d.Item2.Id));
             Assert.Equal("kept", Assert.Single(viewModel.Measurements).Measurement.Id);
             Assert.Null(_alert);
         }
 
         [Fact]
-        public async Task DeleteKeepsTheMeasurementWhenNotConfirmedNotMarkedOrDisabled()
+        public async Task DeleteKeepsTheMeasurementWhenNotConfirmedOrDisabled()
         {
             Store("synced", 1, 5.1, SyncState.Synced, "r1");
             Store("gone", 2, 5.1, SyncState.ToDelete);
             var viewModel = Create();
             await viewModel.OnAppearAsync();
-
-            await viewModel.DeleteMeasureCommand.ExecuteAsync(viewModel.Measurements[0]);
-            Assert.Equal(AppResources.AnalysisResult_Delete_Error, _alert);
 
             _confirm = false;
             await viewModel.DeleteMeasureCommand.ExecuteAsync(viewModel.Measurements[1]);

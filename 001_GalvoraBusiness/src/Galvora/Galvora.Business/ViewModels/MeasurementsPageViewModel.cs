@@ -215,7 +215,7 @@ namespace Galvora.Business.ViewModels
 
             try
             {
-                deleteStates = (await _cloudDataAccess.AllMeasurementsWithState()).Where(s => s.Item1.SyncState == SyncState.ToDelete && s.Item2.Id == measurement.Id)
+                deleteStates = (await _cloudDataAccess.AllMeasurementsWithState()).Where(s => s.Item2.Id == measurement.Id)
                                                                                   .ToList();
 
                 if (!deleteStates.Any())
