@@ -103,7 +103,7 @@ namespace Galvora.Business.ViewModels
 
             if (!Measurement.UserPositionResolved)
             {
-                await _deviceService.ResolveAndSaveGeoLocation(Measurement).ConfigureAwait(false);
+                await _deviceService.ResolveAndSaveGeoLocation(Measurement);
             }
 
             LoadProductionSeries();
