@@ -106,7 +106,7 @@ public class EntitySyncStateRepository(AppDbContext dbContext, IMapper mapper)
     /// <inheritdoc />
     public async Task<Entity?> FindByIdAsync(int id)
     {
-        var entityModel = await _dbSet.AsNoTracking().SingleOrDefaultAsync(x => x.ObjectId == id);
+        var entityModel = await _dbSet.AsNoTracking().SingleOrDefaultAsync(x => x.Id == id);
 
         return _mapper.Map<Entity?>(entityModel);
     }
