@@ -62,6 +62,7 @@ namespace Galvora.DataAccess
             catch (Exception _)
             {
                 System.Diagnostics.Debugger.Break();
+                throw;
             }
         }
 
@@ -74,6 +75,7 @@ namespace Galvora.DataAccess
             catch (Exception _)
             {
                 System.Diagnostics.Debugger.Break();
+                throw;
             }
         }
 
