@@ -77,7 +77,7 @@ namespace Galvora.DataAccess
                     catch (Exception _)
                     {
                         System.Diagnostics.Debugger.Break();
-                        return;
+                        throw;
                     }
                     finally
                     {
