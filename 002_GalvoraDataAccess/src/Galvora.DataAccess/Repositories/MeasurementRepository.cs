@@ -43,16 +43,28 @@ namespace Galvora.DataAccess.Repositories
         public async Task InsertAsync(Measurement model)
         {
             await _locker.WaitAsync();
-            var entity = _mapper.Map<MeasurementEntity>(model);
-            await _dbSet.AddAsync(entity);
-            _locker.Release();
+            try
+            {
+                var entity = _mapper.Map<MeasurementEntity>(model);
+                await _dbSet.AddAsync(entity);
+            }
+            finally
+            {
+                _locker.Release();
+            }
         }
         public async Task InsertRangeAsync(IEnumerable<Measurement> model)
         {
             await _locker.WaitAsync();
-            var entities = _mapper.Map<IEnumerable<MeasurementEntity>>(model);
-            await _dbSet.AddRangeAsync(entities);
-            _locker.Release();
+            try
+            {
+                var entities = _mapper.Map<IEnumerable<MeasurementEntity>>(model);
+                await _dbSet.AddRangeAsync(entities);
+            }
+            finally
+            {
+                _locker.Release();
+            }
         }
 
         public async Task UpdateAsync(Measurement model)
@@ -79,97 +91,156 @@ namespace Galvora.DataAccess.Repositories
         public async Task DeleteAsync(Measurement model)
         {
             await _locker.WaitAsync();
-            var entity = await _dbSet.SingleOrDefaultAsync(x => x.Id == model.Id);
-            if (entity != null)
-                _dbSet.Remove(entity);
-            _locker.Release();
+            try
+            {
+                var entity = await _dbSet.SingleOrDefaultAsync(x => x.Id == model.Id);
+                if (entity != null)
+                    _dbSet.Remove(entity);
+            }
+            finally
+            {
+                _locker.Release();
+            }
         }
 
 
         public async Task DeleteByIdAsync(string id)
         {
             await _locker.WaitAsync();
-            var entity = await _dbSet.SingleOrDefaultAsync(x => x.Id == id);
-            if (entity != null)
-                _dbSet.Remove(entity);
-            _locker.Release();
+            try
+            {
+                var entity = await _dbSet.SingleOrDefaultAsync(x => x.Id == id);
+                if (entity != null)
+                    _dbSet.Remove(entity);
+            }
+            finally
+            {
+                _locker.Release();
+            }
         }
 
         public async Task<Measurement> InsertOrUpdateAsync(Measurement model)
         {
             await _locker.WaitAsync();
-            var entity = await _dbSet.SingleOrDefaultAsync(x => x.Id == model.Id);
-
-            if (entity != null)
+            try
             {
-                _mapper.Map(model, entity);
-                _locker.Release();
-                return model;
-            }
+                var entity = await _dbSet.SingleOrDefaultAsync(x => x.Id == model.Id);
 
-            var entityToInsert = _mapper.Map<MeasurementEntity>(model);
-            var insertedEntry = await _dbSet.AddAsync(entityToInsert);
-            _locker.Release();
-            return _mapper.Map<Measurement>(insertedEntry.Entity);
+                if (entity != null)
+                {
+                    _mapper.Map(model, entity);
+                    return model;
+                }
+
+                var entityToInsert = _mapper.Map<MeasurementEntity>(model);
+                var insertedEntry = await _dbSet.AddAsync(entityToInsert);
+                return _mapper.Map<Measurement>(insertedEntry.Entity);
+            }
+            finally
+            {
+                _locker.Release();
+            }
         }
 
         public async Task DeleteAllAsync()
         {
             await _locker.WaitAsync();
-            var entities = await _dbSet.ToArrayAsync();
-            _dbSet.RemoveRange(entities);
-            _locker.Release();
+            try
+            {
+                var entities = await _dbSet.ToArrayAsync();
+                _dbSet.RemoveRange(entities);
+            }
+            finally
+            {
+                _locker.Release();
+            }
         }
 
         public async Task<Measurement> FindByIdAsync(string id)
         {
             await _locker.WaitAsync();
-            var entity = await _dbSet.AsNoTracking().SingleOrDefaultAsync(x => x.Id == id);
-            _locker.Release();
-            return _mapper.Map<Measurement>(entity);
+            try
+            {
+                var entity = await _dbSet.AsNoTracking().SingleOrDefaultAsync(x => x.Id == id);
+                return _mapper.Map<Measurement>(entity);
+            }
+            finally
+            {
+                _locker.Release();
+            }
         }
 
         public async Task<IEnumerable<Measurement>> GetAllAsync()
         {
             await _locker.WaitAsync();
-            var entities = await _dbSet.AsNoTracking().ToArrayAsync();
-            _locker.Release();
-            return _mapper.Map<IEnumerable<Measurement>>(entities);
+            try
+            {
+                var entities = await _dbSet.AsNoTracking().ToArrayAsync();
+                return _mapper.Map<IEnumerable<Measurement>>(entities);
+            }
+            finally
+            {
+                _locker.Release();
+            }
         }
 
         public async Task<IEnumerable<Measurement>> FindAsync(Expression<Func<Measurement, bool>> expression)
         {
             await _locker.WaitAsync();
-            var mapped = _mapper.MapExpression<Expression<Func<MeasurementEntity, bool>>>(expression);
-            var entities = await _dbSet.AsNoTracking().Where(mapped).ToArrayAsync();
-            _locker.Release();
-            return _mapper.Map<IEnumerable<Measurement>>(entities);
+            try
+            {
+                var mapped = _mapper.MapExpression<Expression<Func<MeasurementEntity, bool>>>(expression);
+                var entities = await _dbSet.AsNoTracking().Where(mapped).ToArrayAsync();
+                return _mapper.Map<IEnumerable<Measurement>>(entities);
+            }
+            finally
+            {
+                _locker.Release();
+            }
         }
 
         public async Task<Measurement> FirstAsync(Expression<Func<Measurement, bool>> expression)
         {
             await _locker.WaitAsync();
-            var mapped = _mapper.MapExpression<Expression<Func<MeasurementEntity, bool>>>(expression);
-            var entity = await _dbSet.AsNoTracking().Where(mapped).FirstOrDefaultAsync();
-            _locker.Release();
-            return _mapper.Map<Measurement>(entity);
+            try
+            {
+                var mapped = _mapper.MapExpression<Expression<Func<MeasurementEntity, bool>>>(expression);
+                var entity = await _dbSet.AsNoTracking().Where(mapped).FirstOrDefaultAsync();
+                return _mapper.Map<Measurement>(entity);
+            }
+            finally
+            {
+                _locker.Release();
+            }
         }
 
         public async Task<Measurement> LastAsync(Expression<Func<Measurement, bool>> expression)
         {
             await _locker.WaitAsync();
-            var mapped = _mapper.MapExpression<Expression<Func<MeasurementEntity, bool>>>(expression);
-            var entity = await _dbSet.AsNoTracking().Where(mapped).OrderByDescending(x => x.Id).FirstOrDefaultAsync();
-            _locker.Release();
-            return _mapper.Map<Measurement>(entity);
+            try
+            {
+                var mapped = _mapper.MapExpression<Expression<Func<MeasurementEntity, bool>>>(expression);
+                var entity = await _dbSet.AsNoTracking().Where(mapped).OrderByDescending(x => x.Id).FirstOrDefaultAsync();
+                return _mapper.Map<Measurement>(entity);
+            }
+            finally
+            {
+                _locker.Release();
+            }
         }
 
         public async Task<int> GetCountAsync()
         {
             await _locker.WaitAsync();
-            var count = await _dbSet.AsNoTracking().CountAsync();
-            _locker.Release();
-            return count;
+            try
+            {
+                var count = await _dbSet.AsNoTracking().CountAsync();
+                return count;
+            }
+            finally
+            {
+                _locker.Release();
+            }
         }
 
         #endregion
