@@ -109,7 +109,7 @@ namespace Galvora.DataAccess.Repositories
         #region FindByIdAsync
         public async Task<SyncHistory> FindByIdAsync(int id)
         {
-            var model = await _dbSet.AsNoTracking().SingleOrDefaultAsync(x => x.ObjectId == id);
+            var model = await _dbSet.AsNoTracking().SingleOrDefaultAsync(x => x.Id == id);
             return _mapper.Map<SyncHistory>(model);
         }
         #endregion
