@@ -55,12 +55,21 @@ namespace Galvora.Tests.Contacts
 
             Assert.Empty(await MailAsync("", ""));
             Assert.Equal(new[] { AppResources.ContactFinder_Mail_NotConfigured_Title, AppResources.ContactFinder_Mail_NotConfigured_Text }, _alert);
+
+            _alert = null;
+            await new UtilityService(Dialogs()).ReportBugAsync();
+            Assert.Equal(new[] { AppResources.ContactFinder_Mail_NotConfigured_Title, AppResources.ContactFinder_Mail_NotConfigured_Text }, _alert);
+        }
+
+        private IConfirmDialogService Dialogs()
+        {
+            return Fake<IConfirmDialogService>.Of(("ConfirmAsync", a => Task.FromResult(true)),
+                                                  ("AlertConfirmAsync", a => { _alert = new[] { (string)a[0], (string)a[1] }; return Task.CompletedTask; }));
         }
 
         private async Task<string[]> MailAsync(string emailBody, string emailAttachment)
         {
-            var dialogs = Fake<IConfirmDialogService>.Of(("AlertConfirmAsync", a => { _alert = new[] { (string)a[0], (string)a[1] }; return Task.CompletedTask; }));
-            var viewModel = new ContactDetailsPageViewModel(new FakeNavigationService(), Fake<IDeviceService>.Of(), new UtilityService(dialogs));
+            var viewModel = new ContactDetailsPageViewModel(new FakeNavigationService(), Fake<IDeviceService>.Of(), new UtilityService(Dialogs()));
             var contact = new Contact { Id = "at", Email = "service-at@pumpmaker.example" };
             await viewModel.OnViewModelCreatedAsync(new NavigationParameters("ContactDetail", new ContactSearchModel { Contact = contact, EmailBody = emailBody, EmailAttachment = emailAttachment }));
 

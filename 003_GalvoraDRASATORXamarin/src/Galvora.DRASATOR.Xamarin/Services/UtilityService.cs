@@ -38,7 +38,15 @@ namespace Galvora.DRASATOR.Xamarin.Services
                 message.Attachments.Add(new EmailAttachment(LogService.LogFilePath));
             }
 
-            await Email.ComposeAsync(message);
+            try
+            {
+                await Email.ComposeAsync(message);
+            }
+            catch (FeatureNotSupportedException)
+            {
+                await _confirmDialogService.AlertConfirmAsync(AppResources.ContactFinder_Mail_NotConfigured_Title,
+                                                              AppResources.ContactFinder_Mail_NotConfigured_Text, AppResources.General_OK);
+            }
         }
 
         public async Task SendMailToContact(ContactSearchModel contactSearchModel)
