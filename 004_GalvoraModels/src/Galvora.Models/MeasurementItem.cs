@@ -65,11 +65,11 @@ namespace Galvora.Models
 			{
                 try
                 {
-                    Week = CultureInfo.CurrentUICulture.Calendar.GetWeekOfYear(DateTime.Now, info.CalendarWeekRule, info.FirstDayOfWeek);
+                    Week = CultureInfo.CurrentUICulture.Calendar.GetWeekOfYear(measurement.CreatedAt, info.CalendarWeekRule, info.FirstDayOfWeek);
                 }
                 catch (Exception ex)
                 {
-                    Week = CultureInfo.InvariantCulture.Calendar.GetWeekOfYear(DateTime.Now, info.CalendarWeekRule, info.FirstDayOfWeek);
+                    Week = CultureInfo.InvariantCulture.Calendar.GetWeekOfYear(measurement.CreatedAt, info.CalendarWeekRule, info.FirstDayOfWeek);
                 }
             }
         }
