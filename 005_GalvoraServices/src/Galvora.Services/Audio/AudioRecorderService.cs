@@ -61,6 +61,7 @@ namespace Galvora.Services
 			this.SampleRate = this.DetectSampleRate();
 			this.AudioBuffer = new short[this.SampleRate * secondsToRecord];
 			_currentPosition = 0;
+			_audioStream.OnBroadcast -= AudioStreamOnBroadcast;
 			_audioStream.OnBroadcast += AudioStreamOnBroadcast;
 			_audioStream.Start(SampleRate);
 
