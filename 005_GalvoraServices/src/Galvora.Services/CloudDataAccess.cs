@@ -141,8 +141,15 @@ namespace Galvora.Services
 
                 if (!string.IsNullOrEmpty(measurement.ImagePath))
                 {
-                    var image = await File.ReadAllBytesAsync(Path.Combine(_deviceService.GetPicturesFolder(), measurement.ImagePath));
-                    measurement.ImageUploaded = await apiClient.Measurements.UploadImageAsync(measurement.ImagePath, image);
+                    try
+                    {
+                        var image = await File.ReadAllBytesAsync(Path.Combine(_deviceService.GetPicturesFolder(), measurement.ImagePath));
+                        measurement.ImageUploaded = await apiClient.Measurements.UploadImageAsync(measurement.ImagePath, image);
+                    }
+                    catch (Exception e)
+                    {
+                        _firebaseService.LogError(e);
+                    }
                 }
             }
             catch (Exception e)
