@@ -131,7 +131,7 @@ namespace Galvora.Services
             {
                 foreach (var update in updates)
                 {
-                    var existing = localItems.FirstOrDefault(x => x.Id == update.Id);
+                    var existing = localItems.FirstOrDefault(x => x.RemoteId == update.RemoteId);
                     if (existing != null)
                     {
                         update.Id = existing.Id;
