@@ -157,7 +157,7 @@ namespace Galvora.Business.ViewModels
 
 			var config = CreateConfig();
 
-			var numberOfRecordings = NumberOfRecordings * config.MaxRecordingLength;
+			var secondsToRecord = NumberOfRecordings * config.MaxRecordingLength;
 
 			ActionName = Models.Resources.AppResources.Measurement_RecordingAudio;
 			_cancellationTokenSource = new CancellationTokenSource();
@@ -171,7 +171,7 @@ namespace Galvora.Business.ViewModels
 			}),
 			_audioStream))
 			{
-				var recorderSucess = await recorder.RecordAudio(numberOfRecordings, _cancellationTokenSource.Token);
+				var recorderSucess = await recorder.RecordAudio(secondsToRecord, _cancellationTokenSource.Token);
 				if (!recorderSucess)
 				{
 					_firebaseService.LogEvent("audio_analysis_failed_measurement");
@@ -241,13 +241,13 @@ namespace Galvora.Business.ViewModels
 
 		private async Task SaveAudioFile(short[] audioBuffer, int sampleRate)
 		{
-			var byteStreamSize = audioBuffer.Length;
+			var sampleCount = audioBuffer.Length;
 
 			MemoryStream MemStream = new MemoryStream();
 
 			BinaryWriter writer = new BinaryWriter(MemStream);
 
-			WriteHeader(MemStream, byteStreamSize * 2, 1, sampleRate);
+			WriteHeader(MemStream, sampleCount * BytesPerSample, 1, sampleRate);
 
 			for (int i = 0; i < audioBuffer.Length; i++)
 			{
