@@ -94,9 +94,7 @@ namespace Galvora.DataAccess
                 _sqlConnection = CreateConnection();
             }
 
-            var context = new AppDbContext(_sqlConnection);
-
-            return context;
+            return new AppDbContext(_sqlConnection);
         }
 
         // Sql connection.

@@ -90,8 +90,7 @@ public class ContactRepository(AppDbContext dbContext, IMapper mapper) : IContac
         }
         else
         {
-            var entityModel2 = _mapper.Map<ContactEntity>(model);
-            await _dbSet.AddAsync(entityModel2);
+            await _dbSet.AddAsync(_mapper.Map<ContactEntity>(model));
         }
     }
 

@@ -91,8 +91,7 @@ public class EntitySyncStateRepository(AppDbContext dbContext, IMapper mapper)
         }
         else
         {
-            var entityModel2 = _mapper.Map<EntitySyncStateEntity>(model);
-            await _dbSet.AddAsync(entityModel2);
+            await _dbSet.AddAsync(_mapper.Map<EntitySyncStateEntity>(model));
         }
     }
 

@@ -234,8 +234,7 @@ namespace Galvora.DataAccess.Repositories
             await _locker.WaitAsync();
             try
             {
-                var count = await _dbSet.AsNoTracking().CountAsync();
-                return count;
+                return await _dbSet.AsNoTracking().CountAsync();
             }
             finally
             {

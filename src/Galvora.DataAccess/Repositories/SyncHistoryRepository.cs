@@ -142,8 +142,7 @@ namespace Galvora.DataAccess.Repositories
 
         public async Task<int> GetCountAsync()
         {
-            var count = await _dbSet.AsNoTracking().CountAsync();
-            return count;
+            return await _dbSet.AsNoTracking().CountAsync();
         }
 
 
