@@ -30,9 +30,9 @@ namespace Galvora.Services
 				var buf = new short[e.Value.Length / 2];
 				Buffer.BlockCopy(e.Value, 0, buf, 0, e.Value.Length);
 				var bufferSpace = AudioBuffer.Length - _currentPosition;
-				var bytesToCopy = bufferSpace < buf.Length ? bufferSpace : buf.Length;
-				Array.Copy(buf, 0, AudioBuffer, _currentPosition, bytesToCopy);
-				_currentPosition += bytesToCopy;
+				var samplesToCopy = bufferSpace < buf.Length ? bufferSpace : buf.Length;
+				Array.Copy(buf, 0, AudioBuffer, _currentPosition, samplesToCopy);
+				_currentPosition += samplesToCopy;
 				_progress.Report((double)_currentPosition / AudioBuffer.Length);
 
 				if (_cancelToken.IsCancellationRequested)

@@ -20,8 +20,8 @@ namespace Galvora.Services.Validation
 
             try
             {
-                var regexStripNonNumbers = new Regex(@"^\d+$");
-                return regexStripNonNumbers.IsMatch(phone);
+                var digitsOnly = new Regex(@"^\d+$");
+                return digitsOnly.IsMatch(phone);
             }
             catch (Exception)
             {

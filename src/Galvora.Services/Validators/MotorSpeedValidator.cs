@@ -27,11 +27,11 @@ namespace Galvora.Services
         {
             if (int.TryParse(entry.Text, out var motorPlateSpeed))
             {
-                var myProject = new AnalyseConfiguration()
+                var configuration = new AnalyseConfiguration()
                 {
                     MotorPlateSpeed = motorPlateSpeed
                 };
-                var synchrondrehzahl = myProject.SyncSpeed;
+                var synchrondrehzahl = configuration.SyncSpeed;
 
                 if (synchrondrehzahl == -1)
                 {
