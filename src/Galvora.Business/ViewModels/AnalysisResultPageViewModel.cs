@@ -270,17 +270,17 @@ namespace Galvora.Business.ViewModels
                 return;
             }
 
-            var parameters = new ContactSearchModel
+            var contactModel = new ContactSearchModel
             {
                 EmailBody = _deviceService.GenerateEmailBodyFromMeasurement(Measurement)
             };
 
             if (!string.IsNullOrEmpty(Measurement.ImagePath))
             {
-                parameters.EmailAttachment = MeasurementImage;
+                contactModel.EmailAttachment = MeasurementImage;
             }
 
-            await NavigationService.PushAsync<IContactPage>(new NavigationParameters { { "ContactDetail", parameters } });
+            await NavigationService.PushAsync<IContactPage>(new NavigationParameters { { "ContactDetail", contactModel } });
         }
 
         private async Task SupportMethodAsync()

@@ -297,7 +297,7 @@ namespace Galvora.Business.ViewModels
 			return returnValue;
 		}
 
-		#endregion StartMeasurementAsync
+		#endregion StartMeasurement
 
 
 		private void SetMeasurementName()
@@ -331,17 +331,17 @@ namespace Galvora.Business.ViewModels
 		{
 			var converter = new UnitConversionService();
 
-			var powerToConvert = converter.UnitFromString(Measurement.MotorPlatePowerUnit);
-			var powerToMeta = converter.ConvertValue(Measurement.MotorPlatePowerValue, powerToConvert, Unit.Kilowatts);
+			var powerUnit = converter.UnitFromString(Measurement.MotorPlatePowerUnit);
+			var powerInKilowatts = converter.ConvertValue(Measurement.MotorPlatePowerValue, powerUnit, Unit.Kilowatts);
 
-			var speedToConvert = converter.UnitFromString(Measurement.MotorPlateSpeedUnit);
-			var speedToMeta = converter.ConvertValue(Measurement.MotorPlateSpeedValue, speedToConvert, Unit.RoundsPerMinute);
+			var speedUnit = converter.UnitFromString(Measurement.MotorPlateSpeedUnit);
+			var speedInRpm = converter.ConvertValue(Measurement.MotorPlateSpeedValue, speedUnit, Unit.RoundsPerMinute);
 
-			var flowToConvert = converter.UnitFromString(Measurement.PumpPlateFlowRateUnit);
-			var flowToMeta = converter.ConvertValue(Measurement.PumpPlateFlowRateValue, flowToConvert, Unit.CubicMeterPerHour);
+			var flowUnit = converter.UnitFromString(Measurement.PumpPlateFlowRateUnit);
+			var flowInCubicMetersPerHour = converter.ConvertValue(Measurement.PumpPlateFlowRateValue, flowUnit, Unit.CubicMeterPerHour);
 
-			var headToConvert = converter.UnitFromString(Measurement.PumpPlateHeadUnit);
-			var headToMeta = converter.ConvertValue(Measurement.PumpPlateHeadValue, headToConvert, Unit.Meter);
+			var headUnit = converter.UnitFromString(Measurement.PumpPlateHeadUnit);
+			var headInMeters = converter.ConvertValue(Measurement.PumpPlateHeadValue, headUnit, Unit.Meter);
 
 			IPumpType type = null;
 
@@ -367,10 +367,10 @@ namespace Galvora.Business.ViewModels
 
 			return new AnalyseConfiguration
 			{
-				MotorPlatePower = (int)Math.Round(powerToMeta * 1000.0),
-				MotorPlateSpeed = (int)Math.Round(speedToMeta),
-				PumpPlateFlowRate = flowToMeta,
-				PumpPlateHead = headToMeta,
+				MotorPlatePower = (int)Math.Round(powerInKilowatts * 1000.0),
+				MotorPlateSpeed = (int)Math.Round(speedInRpm),
+				PumpPlateFlowRate = flowInCubicMetersPerHour,
+				PumpPlateHead = headInMeters,
 				PumpType = type,
 				FluidDensity = Measurement.FluidDensityValue,
 				HandledFluidDensity = Measurement.HandledFluidDensityValue

@@ -89,11 +89,11 @@ namespace Galvora.Business.ViewModels
 
         private async Task LoadDataAsync()
         {
-            List<Tuple<EntitySyncState, Measurement>> enumeratedMeasurements = await _cloudDataAccess.AllMeasurementsWithState();
+            List<Tuple<EntitySyncState, Measurement>> measurementsWithState = await _cloudDataAccess.AllMeasurementsWithState();
 
             var measurementItems = new List<MeasurementItem>();
 
-            measurementItems.AddRange(enumeratedMeasurements
+            measurementItems.AddRange(measurementsWithState
                                       .Where(x => x.Item2.EstimatedMotorPower > 0)
                                       .Select(kv => new MeasurementItem(kv.Item1, kv.Item2)));
 
@@ -106,9 +106,9 @@ namespace Galvora.Business.ViewModels
 
                                                             if (!measurementItems.IsNullOrEmpty())
                                                             {
-                                                                foreach (var measures in measurementItems.OrderByDescending(x => x.Timestamp.Ticks))
+                                                                foreach (var measurementItem in measurementItems.OrderByDescending(x => x.Timestamp.Ticks))
                                                                 {
-                                                                    Measurements.Add(measures);
+                                                                    Measurements.Add(measurementItem);
                                                                 }
                                                             }
 

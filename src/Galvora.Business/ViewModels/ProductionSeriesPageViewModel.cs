@@ -136,8 +136,8 @@ namespace Galvora.Business.ViewModels
         {
             Measurement.ProductionSeries = series.Id;
 
-            var fromDB = new ProductionSeriesData().SeriesForType(Measurement.PumpType).FirstOrDefault(s => s.Id == Measurement.ProductionSeries);
-            Measurement.ProductionSeriesName = fromDB == null ? Measurement.ProductionSeries : $"{fromDB.Producer} {fromDB.Name}";
+            var foundSeries = new ProductionSeriesData().SeriesForType(Measurement.PumpType).FirstOrDefault(s => s.Id == Measurement.ProductionSeries);
+            Measurement.ProductionSeriesName = foundSeries == null ? Measurement.ProductionSeries : $"{foundSeries.Producer} {foundSeries.Name}";
 
             _firebaseService.LogEvent("audio_analysis_type_series", new Dictionary<string, string> { { "pump_model", series.Id } });
 
@@ -150,8 +150,8 @@ namespace Galvora.Business.ViewModels
         {
             Measurement.ProductionSeries = OtherOption;
 
-            var fromDB = new ProductionSeriesData().SeriesForType(Measurement.PumpType).FirstOrDefault(s => s.Id == Measurement.ProductionSeries);
-            Measurement.ProductionSeriesName = fromDB == null ? Measurement.ProductionSeries : $"{fromDB.Producer} {fromDB.Name}";  // Creates a Name String combining Producer and Series
+            var foundSeries = new ProductionSeriesData().SeriesForType(Measurement.PumpType).FirstOrDefault(s => s.Id == Measurement.ProductionSeries);
+            Measurement.ProductionSeriesName = foundSeries == null ? Measurement.ProductionSeries : $"{foundSeries.Producer} {foundSeries.Name}";  // Creates a Name String combining Producer and Series
 
             Measurement.ClearPumpDetails();
 

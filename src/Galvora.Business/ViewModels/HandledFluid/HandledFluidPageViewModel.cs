@@ -106,9 +106,9 @@ namespace Galvora.Business.ViewModels
             {
                 Measurement = parameters.GetValue<Measurement>("Measurement");
 
-                var waterGroup = new GroupedHandledFluid(AppResources.Generic_Water, AddWaterDensity());
-                var coolingWaterGroup = new GroupedHandledFluid(AppResources.Generic_CoolingWater, AddCoolingWaterDensity());
-                var thermalOilsGroup = new GroupedHandledFluid(AppResources.Generic_ThermalOils, AddThermalOilDensity());
+                var waterGroup = new GroupedHandledFluid(AppResources.Generic_Water, CreateWaterDensities());
+                var coolingWaterGroup = new GroupedHandledFluid(AppResources.Generic_CoolingWater, CreateCoolingWaterDensities());
+                var thermalOilsGroup = new GroupedHandledFluid(AppResources.Generic_ThermalOils, CreateThermalOilDensities());
                 GroupedFluid.Add(waterGroup);
                 GroupedFluid.Add(coolingWaterGroup);
                 GroupedFluid.Add(thermalOilsGroup);
@@ -117,7 +117,7 @@ namespace Galvora.Business.ViewModels
             return base.OnViewModelCreatedAsync(parameters);
         }
 
-        private ObservableCollection<HandledFluid> AddThermalOilDensity()
+        private ObservableCollection<HandledFluid> CreateThermalOilDensities()
         {
             var handledFluids = new ObservableCollection<HandledFluid>()
             {
@@ -151,7 +151,7 @@ namespace Galvora.Business.ViewModels
             return handledFluids;
         }
 
-        private ObservableCollection<HandledFluid> AddCoolingWaterDensity()
+        private ObservableCollection<HandledFluid> CreateCoolingWaterDensities()
         {
             var handledFluids = new ObservableCollection<HandledFluid>()
             {
@@ -180,7 +180,7 @@ namespace Galvora.Business.ViewModels
             return handledFluids;
         }
 
-        private ObservableCollection<HandledFluid> AddWaterDensity()
+        private ObservableCollection<HandledFluid> CreateWaterDensities()
         {
             var handledFluids = new ObservableCollection<HandledFluid>()
             {

@@ -270,12 +270,12 @@ namespace Galvora.Business.ViewModels
 
         private async Task TakePhotoMethod()
         {
-            var mappedImage = await _deviceService.TakePhotoAsync(Measurement.Id);
+            var photoPath = await _deviceService.TakePhotoAsync(Measurement.Id);
 
-            if (!string.IsNullOrEmpty(mappedImage))
+            if (!string.IsNullOrEmpty(photoPath))
             {
-                ImageSource = mappedImage;
-                Measurement.ImagePath = Path.GetFileName(mappedImage);
+                ImageSource = photoPath;
+                Measurement.ImagePath = Path.GetFileName(photoPath);
                 this.RaisePropertyChanged(nameof(HasImageSource));
             }
         }
