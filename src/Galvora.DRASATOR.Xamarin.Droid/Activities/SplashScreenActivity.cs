@@ -10,8 +10,7 @@ namespace Galvora.DRASATOR.Xamarin.Droid
     protected override void OnStart()
     {
       base.OnStart();
-      System.Threading.Tasks.Task _ = new System.Threading.Tasks.Task(StartAppAsync);
-      _.Start();
+      new System.Threading.Tasks.Task(StartAppAsync).Start();
     }
 
     async void StartAppAsync()

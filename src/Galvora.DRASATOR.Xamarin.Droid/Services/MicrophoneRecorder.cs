@@ -7,16 +7,14 @@ using Android.OS;
 using Android.Runtime;
 using Services.Interfaces;
 using Galvora.Services.Extensions;
-using AudioChannelCount = Android.Media.ChannelIn;
-using AudioDataFormat = Android.Media.Encoding;
 using EventArgs = System.EventArgs;
 
 namespace Galvora.DRASATOR.Xamarin.Droid.Services
 {
   public class MicrophoneRecorder: IAudioStream
   {
-    private const AudioChannelCount CHANNEL = AudioChannelCount.Mono;
-    private const AudioDataFormat ENCODING = AudioDataFormat.Pcm16bit;
+    private const ChannelIn CHANNEL = ChannelIn.Mono;
+    private const Encoding ENCODING = Encoding.Pcm16bit;
 
     private AudioRecord _audioSource;
     private int _bufferSize;
@@ -50,7 +48,7 @@ namespace Galvora.DRASATOR.Xamarin.Droid.Services
 
     public int BitsPerSample
     {
-      get => _audioSource != null ? _audioSource.AudioFormat == AudioDataFormat.Pcm16bit ? 16 : 8 : -1;
+      get => _audioSource != null ? _audioSource.AudioFormat == Encoding.Pcm16bit ? 16 : 8 : -1;
     }
 
     public int ChannelCount
