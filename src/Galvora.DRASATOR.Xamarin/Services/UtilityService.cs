@@ -38,15 +38,7 @@ namespace Galvora.DRASATOR.Xamarin.Services
                 message.Attachments.Add(new EmailAttachment(LogService.LogFilePath));
             }
 
-            try
-            {
-                await Email.ComposeAsync(message);
-            }
-            catch (FeatureNotSupportedException)
-            {
-                await _confirmDialogService.AlertConfirmAsync(AppResources.ContactFinder_Mail_NotConfigured_Title,
-                                                              AppResources.ContactFinder_Mail_NotConfigured_Text, AppResources.General_OK);
-            }
+            await ComposeAsync(message);
         }
 
         public async Task SendMailToContact(ContactSearchModel contactSearchModel)
@@ -64,6 +56,11 @@ namespace Galvora.DRASATOR.Xamarin.Services
                 message.Attachments.Add(new EmailAttachment(contactSearchModel.EmailAttachment));
             }
 
+            await ComposeAsync(message);
+        }
+
+        private async Task ComposeAsync(EmailMessage message)
+        {
             try
             {
                 await Email.ComposeAsync(message);
