@@ -98,6 +98,23 @@ namespace Galvora.Tests.Business
         }
 
         [Fact]
+        public async Task AnEnteredDensityStaysWhenGoingOnAndComingBack()
+        {
+            var measurement = new Measurement(true);
+            measurement.ClearPumpDetails();
+            var pump = await Open(Create<PumpDetailsPageViewModel>(), measurement);
+            Assert.Equal("997", pump.FluidDensity.Text);
+            pump.FluidDensity.Text = "1050";
+
+            var motor = await Open(Create<MotorPumpDetailsPageViewModel>(), measurement);
+            motor.MotorPlatePower.Text = "5.5";
+            await pump.OnAppearAsync();
+
+            Assert.Equal("1050", pump.FluidDensity.Text);
+            Assert.Equal(1050, measurement.FluidDensityValue);
+        }
+
+        [Fact]
         public async Task TheHandledFluidChosenInThePopupSetsTheDensity()
         {
             HandledFluidPageViewModel popup = null;
@@ -125,7 +142,7 @@ namespace Galvora.Tests.Business
         {
             HandledFluidPageViewModel popup = null;
             _navigation.PopupContext = parameters => popup = new HandledFluidPageViewModel(_navigation);
-            var pump = await Open(Create<PumpDetailsPageViewModel>(), new Measurement { HandledFluidDensityValue = 1018 });
+            var pump = await Open(Create<PumpDetailsPageViewModel>(), new Measurement { FluidDensityValue = 0, HandledFluidDensityValue = 1018 });
 
             var shown = pump.ShowHandledFluidCommand.ExecuteAsync();
             await popup.CloseCommand.ExecuteAsync();

@@ -189,7 +189,7 @@ namespace Galvora.Business.ViewModels
                 Initialize();
             }
             
-            if (FluidDensity is not null)
+            if (FluidDensity is not null && Measurement.FluidDensityValue == 0)
             {
                 FluidDensity.Text = Measurement.HandledFluidDensityValue > 0 ? Measurement.HandledFluidDensityValue.ToString() : "997";
             }
